@@ -16,7 +16,7 @@ namespace FenneLix.Common.Communication
         {
             _mSerialPort = new SerialPort();
             BaudRate = 38400;
-            StopBits = StopBits.None;
+            StopBits = StopBits.One;
             Parity   = Parity.None;
             
             TimeOut    = 1000;
@@ -40,7 +40,7 @@ namespace FenneLix.Common.Communication
 
             mLogger                = new LogTracerAdv();
             mLogger.StartPath      = @"C:\ProgramData\Garvadex\Logs";
-            mLogger.LogLevel       = AppLogLevels.ALERT_LVL4; //Default Start
+            mLogger.LogLevel       = AppLogLevels.Level4; //Default Start
             mLogger.CoreName       = "SerialPort.log";
             mLogger.SizeThreshold  = 1024000;
             mLogger.MaxFiles       = 10;
@@ -300,7 +300,7 @@ namespace FenneLix.Common.Communication
             String strSendData = ByteDataHelper.ByteArrayToString(txData);
 
             if (mLogger != null)
-                mLogger.trace(MessageTypes.MsgTypeDeviceCommunication, "SEND-DATA -> " + strSendData);
+                mLogger.trace(MessageTypes.DETAILINFO, "SEND-DATA -> " + strSendData);
             
             //  ///////////////////  ReadSerialDataSlave Process
             var stopwatch = new Stopwatch();
@@ -434,7 +434,7 @@ namespace FenneLix.Common.Communication
             String strSendData = ByteDataHelper.ByteArrayToString(txData);
 
             if (mLogger != null)
-                mLogger.trace(MessageTypes.MsgTypeDeviceCommunication, "SEND-DATA (SendOnly) -> " + strSendData);
+                mLogger.trace(MessageTypes.DETAILINFO, "SEND-DATA (SendOnly) -> " + strSendData);
 
             _mSerialPort.Write(txData, 0, txData.Length);
 

@@ -88,6 +88,8 @@ namespace FenneLix.Common.Communication
                 throw new Exception("Invalid IP Address.");
 
             _mPortNo = portNo;
+            IPAddr = _mIPAddr;
+            PortNo = _mPortNo;
 
             var localEndPoint = new IPEndPoint(_mIPAddr, _mPortNo);
             // The timeouts are only applied when a connection is made, so changing TimeOut later

@@ -1,6 +1,4 @@
 using FenneLix.Common.Communication;
-using FenneLix.Common.MappingClasses;
-using DevExpress.XtraGrid.Views.Grid;
 using FenneLix.Common.Util;
 using System.Xml.Serialization;
 

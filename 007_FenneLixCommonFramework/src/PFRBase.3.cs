@@ -1,11 +1,7 @@
-using FenneLix.Common.Datas;
 using System;
 using System.ServiceModel;
 using FenneLix.Common.Util;
-using FenneLix.EntityDatabase.DomainClasses;
 using FenneLix.Common.Communication;
-using DevExpress.Xpo;
-using FenneLix.Database;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 namespace FenneLix.Common.Framework

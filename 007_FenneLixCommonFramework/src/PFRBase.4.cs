@@ -1,13 +1,9 @@
-using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using System;
 using System.Collections.Generic;
 using System.Web.Script.Serialization;
 using FenneLix.Common.Util;
-using FenneLix.Common.Framework.Enum;
 using FenneLix.Common.Communication;
 using System.Threading;
-using FenneLix.Database;
 
 
 namespace FenneLix.Common.Framework

@@ -1,5 +1,4 @@
 using System.Web.Script.Serialization;
-using FenneLix.Database;
 
 namespace FenneLix.Common.Framework
 {
