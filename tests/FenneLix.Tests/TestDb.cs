@@ -1,0 +1,25 @@
+using System;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+
+namespace FenneLix.Tests
+{
+    /// <summary>The site database the tests use: FENNELIX_TEST_DB, or the app.config default.</summary>
+    static class TestDb
+    {
+        public static string ConnectionString
+        {
+            get
+            {
+                return Environment.GetEnvironmentVariable("FENNELIX_TEST_DB")
+                    ?? "server=127.0.0.1;port=3306;database=drarator;uid=fennelix;password=fennelix;";
+            }
+        }
+
+        /// <summary>Sets XPO's default data layer as the program's start does.</summary>
+        public static void UseAsDefault()
+        {
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(ConnectionString, AutoCreateOption.None);
+        }
+    }
+}
