@@ -2,7 +2,7 @@
 # Starts a MariaDB of its own for FenneLix and loads the site database into it.
 # Usage: .ci/db-setup.sh DATADIR PORT
 # Makes DATADIR with mariadb-install-db, starts mariadbd on 127.0.0.1:PORT (socket DATADIR/sock, pid
-# DATADIR/mariadbd.pid), waits for it, creates user fennelix/fennelix with rights on drarator, and loads
+# DATADIR/mariadbd.pid, log DATADIR/mariadbd.log), waits for it, creates user fennelix/fennelix with rights on drarator, and loads
 # 018_FenneLix/sql/drarator.sql and sample-site.sql.
 # Tests then reach it with FENNELIX_TEST_DB="server=127.0.0.1;port=PORT;database=drarator;uid=fennelix;password=fennelix;"
 set -e
@@ -10,17 +10,18 @@ DIR=${1:?datadir}
 PORT=${2:?port}
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 
+mkdir -p "$DIR"
 if [ ! -d "$DIR/mysql" ]; then
-    mariadb-install-db --user=root --datadir="$DIR" --auth-root-authentication-method=normal >"$DIR.install.log" 2>&1
+    mariadb-install-db --user=root --datadir="$DIR" --auth-root-authentication-method=normal >"$DIR/install.log" 2>&1
 fi
 mariadbd --user=root --datadir="$DIR" --socket="$DIR/sock" --pid-file="$DIR/mariadbd.pid" \
-    --port="$PORT" --bind-address=127.0.0.1 >"$DIR.log" 2>&1 &
+    --port="$PORT" --bind-address=127.0.0.1 >"$DIR/mariadbd.log" 2>&1 &
 
 i=0
 until mariadb-admin -S "$DIR/sock" -u root ping >/dev/null 2>&1; do
     i=$((i + 1))
     if [ "$i" -gt 60 ]; then
-        echo "mariadbd did not start; see $DIR.log" >&2
+        echo "mariadbd did not start; see $DIR/mariadbd.log" >&2
         exit 1
     fi
     sleep 1
