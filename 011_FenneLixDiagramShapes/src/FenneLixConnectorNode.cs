@@ -142,7 +142,7 @@ namespace FenneLix.Diagram.Shapes
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(System.Drawing.Font));
             if (converter != null && converter.CanConvertTo(typeof(String)))
             {
-                writer.Write(converter.ConvertTo(this.TitleFont, typeof(String)) as String);
+                writer.Write(converter.ConvertToString(this.TitleFont));
             }
 
             converter = TypeDescriptor.GetConverter(typeof(MindFusion.Drawing.Pen));
@@ -189,8 +189,8 @@ namespace FenneLix.Diagram.Shapes
         }
 
         /// <summary>
-        /// Measures the image in document units but throws the result away; the size returned is
-        /// always 20 by 30. Needs Parent and MyImage to be set.
+        /// Width is the image width in document units with a floor of 20; height is the 30 that the
+        /// layout rows take. Needs Parent and MyImage to be set.
         /// </summary>
         public SizeF CalculateSize()
         {
@@ -200,11 +200,11 @@ namespace FenneLix.Diagram.Shapes
             IGraphics graph = new GdiGraphics(Graphics.FromImage(bitmap));
             base.Parent.MeasureUnit.ApplyTo(graph);
             var rect = new System.Drawing.Rectangle(0, 0, this.MyImage.Width, this.MyImage.Height);
-            MindFusion.Utilities.DeviceToDoc(graph, rect);
+            RectangleF imageRect = MindFusion.Utilities.DeviceToDoc(graph, rect);
             graph.Dispose();
             bitmap.Dispose();
 
-            return new SizeF(20f, 30f);
+            return new SizeF(Math.Max(20f, imageRect.Width), 30f);
         }
     }
 }

@@ -253,8 +253,8 @@ namespace FenneLix.Diagram.Shapes
             }
         }
         /// <summary>
-        /// Only the identity strings, pen and brush are saved; values, colors, visibility flags and
-        /// images come back at their constructor defaults.
+        /// The identity strings, model type, visibility flags, titles, pen, brush and images are
+        /// saved; values and colors come back at their constructor defaults.
         /// </summary>
         protected override bool SerializeComponents()
         {
@@ -262,8 +262,9 @@ namespace FenneLix.Diagram.Shapes
         }
 
         /// <summary>
-        /// Order is DeviceId, DeviceDesc, DeviceName, pen, brush; LoadFrom reads the same order.
-        /// BinaryWriter.Write throws on a null string, so both Ids must be set before saving.
+        /// Order is DeviceId, DeviceDesc, DeviceName, model type, flags, titles, pen, brush, images;
+        /// LoadFrom reads the same order. BinaryWriter.Write throws on a null string, so both Ids
+        /// must be set before saving.
         /// </summary>
         protected override void SaveTo(BinaryWriter writer, PersistContext context)
         {
@@ -272,6 +273,13 @@ namespace FenneLix.Diagram.Shapes
             writer.Write(this.DeviceId);
             writer.Write(this.DeviceDesc);
             writer.Write(this.DeviceName);
+            writer.Write(this.DeviceModelType ?? String.Empty);
+            writer.Write(this.Value1Visible);
+            writer.Write(this.Value2Visible);
+            writer.Write(this.Value3Visible);
+            writer.Write(this.Value1Title ?? String.Empty);
+            writer.Write(this.Value2Title ?? String.Empty);
+            writer.Write(this.Value3Title ?? String.Empty);
 
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(MindFusion.Drawing.Pen));
             if (converter != null && converter.CanConvertTo(typeof(String)))
@@ -284,6 +292,9 @@ namespace FenneLix.Diagram.Shapes
             {
                 writer.Write(converter.ConvertTo(this.Fill, typeof(String)) as String);
             }
+
+            context.SaveImage(this.Image);
+            context.SaveImage(this.ImageStatus);
         }
 
         protected override void LoadFrom(BinaryReader reader, PersistContext context)
@@ -293,6 +304,13 @@ namespace FenneLix.Diagram.Shapes
             this.DeviceId = reader.ReadString();
             this.DeviceDesc = reader.ReadString();
             this.DeviceName = reader.ReadString();
+            this.DeviceModelType = reader.ReadString();
+            this.Value1Visible = reader.ReadBoolean();
+            this.Value2Visible = reader.ReadBoolean();
+            this.Value3Visible = reader.ReadBoolean();
+            this.Value1Title = reader.ReadString();
+            this.Value2Title = reader.ReadString();
+            this.Value3Title = reader.ReadString();
 
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(MindFusion.Drawing.Pen));
             if (converter != null && converter.CanConvertFrom(typeof(String)))
@@ -305,6 +323,9 @@ namespace FenneLix.Diagram.Shapes
             {
                 this.Fill = converter.ConvertFrom(reader.ReadString()) as MindFusion.Drawing.Brush;
             }
+
+            this.Image = context.LoadImage();
+            this.ImageStatus = context.LoadImage();
         }
     }
 }

@@ -140,9 +140,8 @@ namespace FenneLix.Diagram.Shapes
         protected override void OnModify(PointF mousePosition, AdjustmentHandles adjustmentHandle)
         {
             base.OnModify(mousePosition, adjustmentHandle);
-            // The result is dropped, so dragging a handle does not resize to the caption; ReSize
-            // does that.
-            this.CalculateSize();
+            // Dragging a handle sizes the node back to its caption.
+            this.ReSize();
         }
 
         protected override bool SerializeComponents()

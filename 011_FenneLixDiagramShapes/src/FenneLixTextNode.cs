@@ -114,7 +114,7 @@ namespace FenneLix.Diagram.Shapes
 			TypeConverter converter = TypeDescriptor.GetConverter(typeof(System.Drawing.Font));
 			if (converter != null && converter.CanConvertTo(typeof(String)))
 			{
-				writer.Write(converter.ConvertTo(this.TextFont, typeof(String)) as String);
+				writer.Write(converter.ConvertToString(this.TextFont));
 			}
 
 			converter = TypeDescriptor.GetConverter(typeof(MindFusion.Drawing.Pen));
