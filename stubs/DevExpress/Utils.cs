@@ -151,6 +151,7 @@ namespace DevExpress.Utils
     public class ToolTipItem
     {
         public string Text { get; set; } = string.Empty;
+        public int LeftIndent { get; set; }
     }
 
     public class ToolTipTitleItem : ToolTipItem { }
@@ -212,6 +213,8 @@ namespace DevExpress.Utils
         }
 
         public ToolTipType ToolTipType { get; set; }
+
+        public int AutoPopDelay { get { return _toolTip.AutoPopDelay; } set { _toolTip.AutoPopDelay = value; } }
 
         /// <summary>Shows text (with an optional title) when the mouse rests on the control.</summary>
         public void SetToolTip(Control control, string title, string text)

@@ -43,16 +43,6 @@ namespace DevExpress.XtraLayout
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
-    /// <summary>Tab-page appearances of a group (plain holder).</summary>
-    public class TabPageAppearance
-    {
-        public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
-    }
-
     /// <summary>An element of a layout: a rectangle in its group, with a caption and a visibility.</summary>
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -103,9 +93,33 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control _control;
+        private bool _enabled = true;
 
-        public Control Control { get { return _control; } set { _control = value; Relayout(); } }
+        public Control Control
+        {
+            get { return _control; }
+            set
+            {
+                _control = value;
+                if (_control != null && !_enabled) _control.Enabled = false;
+                Relayout();
+            }
+        }
+
+        /// <summary>False disables the item's control and greys its caption.</summary>
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set
+            {
+                _enabled = value;
+                if (_control != null) _control.Enabled = value;
+                if (CaptionLabel != null) CaptionLabel.Enabled = value;
+            }
+        }
+
         public ContentAlignment ControlAlignment { get; set; }
+        public int BestFitWeight { get; set; } = 100;
 
         /// <summary>The label that shows the caption, made when first needed.</summary>
         internal Label CaptionLabel { get; set; }
@@ -156,8 +170,10 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public LayoutType DefaultLayoutType { get; set; }
+        public bool AllowCustomizeChildren { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public TabPageAppearance AppearanceTabPage { get; } = new TabPageAppearance();
+        public DevExpress.XtraTab.PageAppearance AppearanceTabPage { get; } = new DevExpress.XtraTab.PageAppearance();
 
         /// <summary>Set on the root group by its LayoutControl.</summary>
         internal LayoutControl RootOwner { get; set; }
@@ -176,6 +192,7 @@ namespace DevExpress.XtraLayout
         private bool _laidOut;
 
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public bool AllowCustomization { get; set; } = true;
 
         public LayoutControlGroup Root
         {
@@ -261,6 +278,7 @@ namespace DevExpress.XtraLayout
             item.CaptionLabel = Caption(item.CaptionLabel, host, item, captionShown);
             if (captionShown)
             {
+                item.CaptionLabel.Enabled = item.Enabled;
                 item.CaptionLabel.Bounds = new Rectangle(Math.Max(0, control.Left - item.TextToControlDistance - textWidth), control.Top, textWidth, control.Height);
             }
         }
