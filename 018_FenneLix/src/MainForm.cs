@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using FenneLix.Common.Controls;
+using FenneLix.Database.DraraTor;
+
+namespace FenneLix
+{
+    /// <summary>
+    /// The main window: a home page with one tile per device of the site, and one tab per device.
+    /// A double-click on a tile opens its device's tab.
+    /// </summary>
+    public class MainForm : XtraForm
+    {
+        private readonly UnitOfWork mUnitOfWork = new UnitOfWork();
+        private readonly XtraTabControl mTabs = new XtraTabControl { Dock = DockStyle.Fill };
+        private readonly FlowLayoutPanel mHome = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, Padding = new Padding(8) };
+
+        public MainForm()
+        {
+            Text = "FenneLix";
+            ClientSize = new Size(1100, 760);
+            var homePage = new XtraTabPage { Text = "Home" };
+            homePage.Controls.Add(mHome);
+            mTabs.TabPages.Add(homePage);
+            Controls.Add(mTabs);
+
+            Devices = new XPCollection<DeviceInfo>(mUnitOfWork).Where(d => d.Active == 1).OrderBy(d => d.DeviceName).ToList();
+            foreach (DeviceInfo device in Devices)
+                AddDevice(device);
+        }
+
+        /// <summary>The site's active devices, with their model and comm method.</summary>
+        public IList<DeviceInfo> Devices { get; private set; }
+
+        public XtraTabControl Tabs { get { return mTabs; } }
+
+        public IEnumerable<UcDeviceItemValues> Tiles { get { return mHome.Controls.OfType<UcDeviceItemValues>(); } }
+
+        private void AddDevice(DeviceInfo device)
+        {
+            var page = new XtraTabPage { Text = device.DeviceName, Tag = device };
+            mTabs.TabPages.Add(page);
+
+            var tile = new UcDeviceItemValues
+            {
+                _DeviceID = device.DeviceID,
+                _DeviceName = device.DeviceName,
+                _DeviceDesc = device.DeviceDesc,
+                _ModelCode = device.DeviceModelCode == null ? string.Empty : device.DeviceModelCode.DeviceModelCode,
+                Margin = new Padding(6)
+            };
+            // Until the device's readings arrive, the first row shows its model.
+            tile._Value1Title = "Model";
+            tile._Value1 = tile._ModelCode;
+            tile.SetToolTip(device.DeviceName, tile._ModelCode, device.DeviceDesc);
+            tile.OnItemDoubleEvent += sender => mTabs.SelectedTabPage = page;
+            mHome.Controls.Add(tile);
+        }
+    }
+}
