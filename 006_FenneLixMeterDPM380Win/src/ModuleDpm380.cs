@@ -388,7 +388,7 @@ namespace FenneLix.Meter.DPM380.Win
                 // serial or IP branch below uses the CommType of the row that was looked up.
                 mUcDpm380.UiModConnection.CommunicationType = (CommunicationTypes)Enum.Parse(typeof(CommunicationTypes), mDevInfo.CommGUID.CommType);
 
-                if (cm.CommType == CommunicationTypes.COMMTYPE_SERIAL485.ToString())
+                if (cm.CommType == CommunicationTypes.Serial.ToString())
                 {
                     mUcDpm380.UiModConnection._BaudRate = cm.BaudRate;
 

@@ -4,10 +4,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
-using FenneLix.Common.Diagnostics;
 using DevExpress.Xpo;
 using FenneLix.Database;
-using FenneLix.Common.Extensions;
 using FenneLix.Common.ExceptionMgmt;
 using FenneLix.Common.Resources;
 

@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using FenneLix.Database;
-using FenneLix.Common.Diagnostics;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using FenneLix.Common.Extensions;
 using FenneLix.Common.ExceptionMgmt;
 using FenneLix.Common.Resources;
 

@@ -267,7 +267,7 @@ namespace FenneLix.Meter.DM38.Win
                     }                    
 
                     mUcDm38.lblStatus1.Caption = "Updating Settings...";
-                    OnWriteConfigButtonClickedEvent(this, RequestMessageTypes.SetMeterConfigRequest, jsonSerializer.Serialize(jsonDM38Comm));
+                    OnWriteConfigButtonClickedEvent(this, RequestMessageTypes.REQMSG_WRITE_DEVICE_CONFIG, jsonSerializer.Serialize(jsonDM38Comm));
                 }
                 catch (Exception)
                 {
@@ -305,7 +305,7 @@ namespace FenneLix.Meter.DM38.Win
                 mUcDm38.UiModConnection.CommunicationType = (CommunicationTypes)Enum.Parse(typeof(CommunicationTypes), mDevInfo.CommGUID.CommType); ;
 
                 // Any type other than SerialPort is shown with the network fields.
-                if (cmWhere.CommType == CommunicationTypes.SerialPort.ToString())
+                if (cmWhere.CommType == CommunicationTypes.Serial.ToString())
                 {
                     mUcDm38.UiModConnection._BaudRate = cmWhere.BaudRate;
                     mUcDm38.UiModConnection._ComPort = cmWhere.COMPort;

@@ -404,7 +404,7 @@ namespace FenneLix.Meter.DPM680.Win
                     // The status is set before raising the event, so a handler that reports back
                     // can overwrite it.
                     mUcDpm680.lblStatus1.Caption = "Updating Settings...";
-                    OnWriteConfigButtonClickedEvent(this, RequestMessageTypes.SERVICE_GAUGE_WRITE_CONFIG,
+                    OnWriteConfigButtonClickedEvent(this, RequestMessageTypes.REQMSG_WRITE_DEVICE_CONFIG,
                         serializer.Serialize(theJsonObject));
                 }
                 catch (Exception)
@@ -448,7 +448,7 @@ namespace FenneLix.Meter.DPM680.Win
                 // below tests the queried row's CommType. CommType must hold a CommunicationTypes
                 // name or Enum.Parse throws.
                 mUcDpm680.UiModConnection.CommunicationType = (CommunicationTypes)Enum.Parse(typeof(CommunicationTypes), mDevInfo.CommGUID.CommType);
-                if (one.CommType == CommunicationTypes.SERIAL.ToString())
+                if (one.CommType == CommunicationTypes.Serial.ToString())
                 {
                     mUcDpm680.UiModConnection._BaudRate = one.BaudRate;
                     mUcDpm680.UiModConnection._ComPort = one.COMPort;

@@ -8,12 +8,8 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using FenneLix.Common;
-using FenneLix.Common.Application;
 using FenneLix.Common.Controls;
-using FenneLix.Common.Exceptions;
 using FenneLix.Common.Framework;
-using FenneLix.Common.Resources.JS;
-using FenneLix.Common.Serialization;
 
 namespace FenneLix.Meter.DPM680.Win
 {

@@ -2,11 +2,6 @@ namespace FenneLix.Meter.DPM680.Win
 {
     partial class UcDPM680
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Component Designer generated code
 
         /// <summary> 
