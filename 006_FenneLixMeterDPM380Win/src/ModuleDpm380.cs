@@ -81,10 +81,10 @@ namespace FenneLix.Meter.DPM380.Win
                     // After the user control is instantiated, we can again update in case we had
                     // previously gotten an update
                     if(mJsonStatus!=null)mUcDpm380.UpdateStatusUi(mJsonStatus);
-                    // This replays through UpdateConfigUi even in DPM master mode.
-                    // UpdateConfig_DPM_MASTER, by contrast, calls UpdateConfigUi_DPM_MASTER with
-                    // the ratio lists.
-                    if(mJsonConfig!=null)mUcDpm380.UpdateConfigUi(mJsonConfig);
+                    // The config is replayed through the updater of the mode it was received in;
+                    // in DPM master mode that takes the ratio lists.
+                    if (mJsonConfig != null && DPM_MasterUsed) mUcDpm380.UpdateConfigUi_DPM_MASTER(mJsonConfig, DPM_MasterUsed, DPM380_PT_PRIMARY, DPM380_PT_SECONDARY, DPM380_CT_PRIMARY, DPM380_CT_SECONDARY);
+                    else if(mJsonConfig!=null)mUcDpm380.UpdateConfigUi(mJsonConfig);
                 }
 
                 return mUcDpm380; 

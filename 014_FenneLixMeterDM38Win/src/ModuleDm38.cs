@@ -74,7 +74,9 @@ namespace FenneLix.Meter.DM38.Win
                     if (mJsonStatus != null)
                         mUcDm38.UpdateStatusUi(mJsonStatus);
 
-                    if (mJsonConfig != null)
+                    if (mJsonConfig != null && DPM_MasterUsed)
+                        mUcDm38.UpdateConfigUi_DPM_MASTER(mJsonConfig, DPM_MasterUsed);
+                    else if (mJsonConfig != null)
                         mUcDm38.UpdateConfigUi(mJsonConfig);
                 }
                 return mUcDm38;

@@ -122,11 +122,19 @@ namespace FenneLix.Meter.DPM680.Win
                         mUcDpm680.UpdateStatusUi(mJsonStatus);
                     }
 
-                    // update UI right away if config JSON string already set
+                    // update UI right away if config JSON string already set, through the
+                    // updater of the mode it was received in
                     if (mJsonConfig != null)
                     {
-                        mUcDpm680.UpdateConfigUi(mJsonConfig);
+                        if (DPM_MasterUsed)
+                            mUcDpm680.UpdateConfigUi_DPM_MASTER(mJsonConfig, DPM_MasterUsed);
+                        else
+                            mUcDpm680.UpdateConfigUi(mJsonConfig);
                     }
+                    if (mJsonCurrentHarmonic != null)
+                        mUcDpm680.UpdateCurrentHarmonic(mJsonCurrentHarmonic);
+                    if (mJsonVoltageHarmonic != null)
+                        mUcDpm680.UpdateVoltageHarmonic(mJsonVoltageHarmonic);
                 }
 
                 return mUcDpm680;
@@ -498,6 +506,7 @@ namespace FenneLix.Meter.DPM680.Win
         private void InitMainUi()
         {
             mUcDpm680 = new UcDPM680();          
+            mUcDpm680.DPM_MasterUsed = DPM_MasterUsed;
 
             if (DPM_MasterUsed)
             {

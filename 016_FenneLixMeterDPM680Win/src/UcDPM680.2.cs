@@ -53,11 +53,10 @@ namespace FenneLix.Meter.DPM680.Win {
 				// capacitive marker. The text shown for total reactive power is the raw string
 				// assigned just above.
 				int totalReactivePower;
-				// With only NumberStyles.AllowThousands and the invariant culture, digits with
-				// comma group separators parse, so "1,250" gives 1250. A decimal point, spaces or
-				// any other character make the parse fail. On failure IndCapStatus is left alone
-				// and keeps whatever the previous update set.
-				if (int.TryParse(jsonObjStatus.TotalReactivePower, NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out totalReactivePower)) {
+				// The text was formatted "N0" in the current culture, so it is parsed with that
+				// culture's group separator and a leading sign: "-1,250" gives -1250. On failure
+				// IndCapStatus is left alone and keeps whatever the previous update set.
+				if (int.TryParse(jsonObjStatus.TotalReactivePower, NumberStyles.AllowThousands | NumberStyles.AllowLeadingSign, CultureInfo.CurrentCulture, out totalReactivePower)) {
 					// A positive value marks the load "Ind", a negative one "Cap", and exactly
 					// zero clears the marker to an empty string.
 					if (totalReactivePower > 0) moduleStatusMain.IndCapStatus = "Ind";
@@ -93,7 +92,7 @@ namespace FenneLix.Meter.DPM680.Win {
 				moduleStatusMain.VoltageTHDL3.Text = jsonObjStatus.VoltageTHDL3;
 				moduleStatusMain.ReactivePowerDemand.Text = jsonObjStatus.ReactivePowerDemand;
 				moduleStatusMain.ReactivePowerMaxDemand.Text = jsonObjStatus.MaxReactivePowerDemand;
-				moduleStatusMain.ReactivePowerMinDemand.Text = jsonObjStatus.MinRealPowerDemand;
+				moduleStatusMain.ReactivePowerMinDemand.Text = jsonObjStatus.MinReactivePowerDemand;
 				moduleStatusMain.RealPowerDemand.Text = jsonObjStatus.RealPowerDemand;
 				moduleStatusMain.RealPowerMaxDemand.Text = jsonObjStatus.MaxRealPowerDemand;
 				moduleStatusMain.RealPowerMinDemand.Text = jsonObjStatus.MinRealPowerDemand;
