@@ -12,7 +12,10 @@ namespace FenneLix.Common.Framework
 
         public enum ParseDataTypes
         {
-            ParseSystemEventRecord
+            ParseSystemEventRecord,
+            ParseMeasurement,
+            ParseVoltHarmonic,
+            ParseCurrHarmonic
         }
 
         public enum RequestRecordTypes
@@ -22,7 +25,9 @@ namespace FenneLix.Common.Framework
             RequestStepEventRecord,
             RequestRateStepOnTime,
             RequestRateStepOnCounter,
-            RequestCalibrate
+            RequestCalibrate,
+            RequestParameters,
+            RequestSetting
         }
 
         public enum WriteMessageTypes

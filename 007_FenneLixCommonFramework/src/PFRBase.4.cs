@@ -481,10 +481,6 @@ namespace FenneLix.Common.Framework
         public virtual bool RequestAndParseRateStepOnTime(SerialPortHandler serialPort)
         {
             this.LastExceptionMessageTrace = String.Empty;
-            // This clears SystemEventRecordList, but parsing here goes through ParseData and never
-            // adds to that list, so a rate-step read also discards any system event records held
-            // from an earlier call.
-            this.SystemEventRecordList.Clear();
             List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, RequestRecordTypes.RequestRateStepOnTime.ToString());
             foreach (WriteAndParseMessage writeMessage in writeMessages)
             {
@@ -517,7 +513,6 @@ namespace FenneLix.Common.Framework
         {
             this.LastExceptionMessageTrace = String.Empty;
             List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, RequestRecordTypes.RequestRateStepOnTime.ToString());
-            // This TCP version does not clear SystemEventRecordList, unlike the serial version.
             byte[] readBytesData = new byte[1024];
 
             foreach (WriteAndParseMessage writeMessage in writeMessages)
@@ -556,9 +551,6 @@ namespace FenneLix.Common.Framework
         public virtual bool RequestAndParseRateStepOnCounter(SerialPortHandler serialPort)
         {
             this.LastExceptionMessageTrace = String.Empty;
-            // As with on-time, this clears the system event list even though counter values are
-            // parsed through ParseData.
-            this.SystemEventRecordList.Clear();
             List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, RequestRecordTypes.RequestRateStepOnCounter.ToString());
             foreach (WriteAndParseMessage writeMessage in writeMessages)
             {

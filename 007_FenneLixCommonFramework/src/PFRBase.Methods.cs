@@ -499,9 +499,9 @@ namespace FenneLix.Common.Framework
             if (Variables.ContainsKey(VARIABLES_ALARM_STATUS_LOW))
                 status.AlarmStatusLowByte = Variables[VARIABLES_ALARM_STATUS_LOW].ToString();
             // This call must stay after both alarm byte fields are assigned, because it maps from
-            // the values now held in status. When either key is missing, it sees that field's
-            // prior value.
-            MapBytesToAlarmStatus(status);
+            // the values now held in status. Until both bytes were read the flags stay empty.
+            if (status.AlarmStatusHiByte != string.Empty && status.AlarmStatusLowByte != string.Empty)
+                MapBytesToAlarmStatus(status);
 
             // Displacement factors use the same "N2" culture-dependent formatting as the scalar
             // readings.
@@ -519,8 +519,9 @@ namespace FenneLix.Common.Framework
                 status.RatedStepsLowByte = Variables[VARIABLES_RATED_STEPS_LOW].ToString();
 
             // This call must run after both rated-step byte fields are set. Moving it earlier
-            // would map from unset fields.
-            MapBytesToRatedSteps(status);
+            // would map from unset fields; until both bytes were read the step flags stay empty.
+            if (status.RatedStepsHiByte != string.Empty && status.RatedStepsLowByte != string.Empty)
+                MapBytesToRatedSteps(status);
 
             // ToString() on the status value gives its textual form, so the JSON carries a string
             // rather than a number.

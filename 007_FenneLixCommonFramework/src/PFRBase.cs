@@ -340,7 +340,7 @@ namespace FenneLix.Common.Framework
         /// <summary>
         /// RelayModBus XML Contents Helper Class
         /// </summary>
-        private readonly RelayModBusXmlHelper mRelayModBusXmlHelper;
+        protected readonly RelayModBusXmlHelper mRelayModBusXmlHelper;
 
         /// <summary>
         /// Number of attempts made for each write to the relay. At 1, a failed write is not

@@ -51,7 +51,7 @@ namespace FenneLix.Pfr._80NX
             m80NX.RelayAddress = DeviceAddr;
             mIpAddr = IPAddr;
             // The cast keeps only the low 16 bits in the default unchecked context. For example,
-            // 70000 becomes 4464, and 40000 becomes a negative port.
+            // 70000 becomes 4464; 40000 is held as a negative number and connects as 40000.
             mPortNo = (short)PortNo;
 
         }
@@ -216,9 +216,9 @@ namespace FenneLix.Pfr._80NX
                         mTCPIPHandler.TimeOut = ReadTimeout;
                     }
 
-                    // The connection uses the address and port held by the TCP handler itself, not
-                    // mIpAddr and mPortNo.
-                    if (!mTCPIPHandler.IsPortOpened) mTCPIPHandler.OpenConnection(mTCPIPHandler.IPAddr.ToString(), mTCPIPHandler.PortNo);
+                    // The connection uses the address and port given to this handler. The port is
+                    // read back unsigned, so ports from 32768 up survive the short.
+                    if (!mTCPIPHandler.IsPortOpened) mTCPIPHandler.OpenConnection(mIpAddr, (ushort)mPortNo);
                 }
             }
 
@@ -249,27 +249,70 @@ namespace FenneLix.Pfr._80NX
         }
 
         /// <summary>
-        /// This always returns false without touching the device.
+        /// The three calibrations send the same request, kind 3 here.
         /// </summary>
         public bool CalibrateApparentPower(JsonObjPFRCalibration jsonCalibration)
         {
-            return false;
+            return Calibrate(3, jsonCalibration);
         }
 
         /// <summary>
-        /// This always returns false without touching the device.
+        /// Calibration of kind 2, current and voltage.
         /// </summary>
         public bool CalibrateCurr_N_Volt(JsonObjPFRCalibration jsonCalibration)
         {
-            return false;
+            return Calibrate(2, jsonCalibration);
         }
 
         /// <summary>
-        /// This always returns false without touching the device.
+        /// Calibration of kind 1, phase.
         /// </summary>
         public bool CalibratePhase(JsonObjPFRCalibration jsonCalibration)
         {
-            return false;
+            return Calibrate(1, jsonCalibration);
+        }
+
+        /// <summary>
+        /// Stages the kind, the phase, the current selection and the phase-angle flag, then sends
+        /// the calibration request. Over serial it is sent without waiting for a reply.
+        /// </summary>
+        private bool Calibrate(uint calibrationKind, JsonObjPFRCalibration jsonCalibration)
+        {
+            try
+            {
+                LastDeviceCommStatus = DeviceCommStatus.BUSY;
+
+                MessageToClient = "Write Input Error!...";
+                GetConnection();
+
+                m80NX.Variables[PFRBase.VARIABLES_CODE] = calibrationKind;
+                m80NX.Variables[PFRBase.VARIABLES_VALUE] = Convert.ToUInt32(jsonCalibration.PhaseSelect);
+                m80NX.Variables[PFRBase.VARIABLES_DATA_HI] = Convert.ToUInt32(jsonCalibration.CurrentSelect);
+                m80NX.Variables[PFRBase.VARIABLES_DATA_LO] = jsonCalibration.PhaseAngle ? 1u : 0u;
+
+                if (mCommHandlerType is SerialPortHandler)
+                {
+                    if (!m80NX.Calibrate(mSerialPortHandler)) return false;
+                }
+                else if (mCommHandlerType is TcpIpHandler)
+                {
+                    if (!m80NX.Calibrate(mTCPIPHandler)) return false;
+                }
+
+                MessageToClient = "Write OK......";
+                return true;
+
+            }
+            catch (Exception ex)
+            {
+                LastExceptionMessageTrace = ex.Message;
+                return false;
+            }
+            finally
+            {
+                if (LastDeviceCommStatus == DeviceCommStatus.BUSY) LastDeviceCommStatus = DeviceCommStatus.WRITE_ERR;
+                m80NX.CloseConnection(mCommHandlerType, mSerialPortHandler, mTCPIPHandler);
+            }
         }
 
         public bool WritePFRSettings(JsonObjPFRSetting jsonConfigString)
@@ -668,11 +711,54 @@ namespace FenneLix.Pfr._80NX
         }
 
         /// <summary>
-        /// This always returns false without touching the device.
+        /// Writes the commissioning values (step outputs, switch program and CK, sensitivity,
+        /// reconnection time and target PF, detection phase, paired step ratings) through the
+        /// sensitivity write of the map.
         /// </summary>
         public bool WriteCommissioningData(JsonObjPFRSetting jsonCommissioning)
         {
-            return false;
+            try
+            {
+                LastDeviceCommStatus = DeviceCommStatus.BUSY;
+
+                MessageToClient = "Write Input Error!...";
+                GetConnection();
+
+                m80NX.Variables["StepOutputStatus"] = Convert.ToUInt32(jsonCommissioning.StepOutputStatus);
+                m80NX.Variables["SwitchPgmCKSetting"] = Convert.ToUInt32(jsonCommissioning.SwitchPgmCKSetting);
+                m80NX.Variables["Sensitivity"] = Convert.ToUInt32(jsonCommissioning.Sensitivity);
+                m80NX.Variables["ReconTimeTargetPowerFactor"] = Convert.ToUInt32(jsonCommissioning.ReconTimeTargetPowerFactor);
+                m80NX.Variables["DetectionPhase"] = Convert.ToUInt32(jsonCommissioning.DetectionPhase);
+                m80NX.Variables["RatedStep1And2"] = Convert.ToUInt32(jsonCommissioning.RatedStep1And2);
+                m80NX.Variables["RatedStep3And4"] = Convert.ToUInt32(jsonCommissioning.RatedStep3And4);
+                m80NX.Variables["RatedStep5And6"] = Convert.ToUInt32(jsonCommissioning.RatedStep5And6);
+                m80NX.Variables["RatedStep7And8"] = Convert.ToUInt32(jsonCommissioning.RatedStep7And8);
+                m80NX.Variables["RatedStep9And10"] = Convert.ToUInt32(jsonCommissioning.RatedStep9And10);
+                m80NX.Variables["RatedStep11And12"] = Convert.ToUInt32(jsonCommissioning.RatedStep11And12);
+
+                if (mCommHandlerType is SerialPortHandler)
+                {
+                    if (!m80NX.WriteSensitivity(mSerialPortHandler)) return false;
+                }
+                else if (mCommHandlerType is TcpIpHandler)
+                {
+                    if (!m80NX.WriteSensitivity(mTCPIPHandler)) return false;
+                }
+
+                MessageToClient = "Write OK......";
+                return true;
+
+            }
+            catch (Exception ex)
+            {
+                LastExceptionMessageTrace = ex.Message;
+                return false;
+            }
+            finally
+            {
+                if (LastDeviceCommStatus == DeviceCommStatus.BUSY) LastDeviceCommStatus = DeviceCommStatus.WRITE_ERR;
+                m80NX.CloseConnection(mCommHandlerType, mSerialPortHandler, mTCPIPHandler);
+            }
         }
 
         /// <summary>
