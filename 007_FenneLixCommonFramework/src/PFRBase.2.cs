@@ -59,9 +59,9 @@ namespace FenneLix.Common.Framework
                     // negative and throws, which the catch records as CommErr.
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    // Success here means only that no exception was raised. The reply in ioByteIn
-                    // is not inspected.
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    // No matching reply fails the write like an exception; the reply itself is
+                    // not inspected.
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -150,7 +150,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -223,7 +223,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -297,7 +297,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -371,7 +371,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -445,7 +445,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -519,7 +519,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -593,7 +593,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -735,7 +735,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -809,7 +809,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
@@ -878,7 +878,7 @@ namespace FenneLix.Common.Framework
 
                     System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
 
-                    TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn);
+                    if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
                 catch (Exception ex)
                 {
