@@ -108,6 +108,13 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public object MenuManager { get; set; }
 
+        /// <summary>The value; one outside MinValue..MaxValue is brought to the nearer limit.</summary>
+        public new decimal Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
         public object EditValue
         {
             get { return _editValue; }
