@@ -306,7 +306,7 @@ namespace FenneLix.Meter.DM38.Win
                 // Enum.Parse throws if the stored CommType is not a CommunicationTypes name.
                 mUcDm38.UiModConnection.CommunicationType = (CommunicationTypes)Enum.Parse(typeof(CommunicationTypes), mDevInfo.CommGUID.CommType); ;
 
-                // Any type other than SerialPort is shown with the network fields.
+                // Any type other than Serial is shown with the network fields.
                 if (cmWhere.CommType == CommunicationTypes.Serial.ToString())
                 {
                     mUcDm38.UiModConnection._BaudRate = cmWhere.BaudRate;
