@@ -118,11 +118,18 @@ namespace DevExpress.XtraEditors
                 try
                 {
                     decimal d = value == null || value is string && (string)value == string.Empty ? 0m : Convert.ToDecimal(value);
-                    Value = Math.Max(Minimum, Math.Min(Maximum, d));
+                    Value = d;
                 }
                 finally { _settingValue = false; }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>The number shown; a value outside MinValue..MaxValue is brought to the nearer limit.</summary>
+        public new decimal Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         }
 
         protected override void OnValueChanged(EventArgs e)

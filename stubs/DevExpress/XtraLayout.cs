@@ -190,6 +190,8 @@ namespace DevExpress.XtraLayout
         private LayoutControlGroup _root;
         private bool _initializing;
         private bool _laidOut;
+        // Item rectangles and caption sizes are in designer pixels; this is how far the form has scaled them since.
+        private SizeF _scale = new SizeF(1f, 1f);
 
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public bool AllowCustomization { get; set; } = true;
@@ -223,6 +225,12 @@ namespace DevExpress.XtraLayout
             ApplyLayout();
         }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            _scale = new SizeF(_scale.Width * factor.Width, _scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
+        }
+
         internal void RelayoutIfShown()
         {
             if (_laidOut && !_initializing) ApplyLayout();
@@ -234,7 +242,7 @@ namespace DevExpress.XtraLayout
             if (_root == null) return;
             _laidOut = true;
             SuspendLayout();
-            Place(_root, new Point(RootIndent, RootIndent), true);
+            Place(_root, Point.Empty, true);
             ResumeLayout(false);
         }
 
@@ -243,8 +251,8 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in group.Items)
             {
                 bool itemShown = shown && item.Visibility != LayoutVisibility.Never && item.Visibility != LayoutVisibility.OnlyInCustomization;
-                Rectangle area = new Rectangle(origin.X + item.Location.X + item.Padding.Left, origin.Y + item.Location.Y + item.Padding.Top,
-                    item.Size.Width - item.Padding.Left - item.Padding.Right, item.Size.Height - item.Padding.Top - item.Padding.Bottom);
+                Rectangle area = Scaled(new Rectangle(RootIndent + origin.X + item.Location.X + item.Padding.Left, RootIndent + origin.Y + item.Location.Y + item.Padding.Top,
+                    item.Size.Width - item.Padding.Left - item.Padding.Right, item.Size.Height - item.Padding.Top - item.Padding.Bottom));
                 if (item is LayoutControlGroup)
                 {
                     Place((LayoutControlGroup)item, new Point(origin.X + item.Location.X, origin.Y + item.Location.Y), itemShown);
@@ -268,9 +276,10 @@ namespace DevExpress.XtraLayout
             if (control == null) return;
             bool captionShown = shown && item.TextVisible && item.Text.Length > 0;
             int textWidth = captionShown ? CaptionWidth(item) : 0;
+            int distance = (int)(item.TextToControlDistance * _scale.Width);
             if (control.Location == Point.Empty && area.Width > 0 && area.Height > 0)
             {
-                int indent = captionShown ? textWidth + item.TextToControlDistance : 0;
+                int indent = captionShown ? textWidth + distance : 0;
                 control.Bounds = new Rectangle(area.X + indent, area.Y, Math.Max(0, area.Width - indent), area.Height);
             }
             control.Visible = shown;
@@ -279,14 +288,20 @@ namespace DevExpress.XtraLayout
             if (captionShown)
             {
                 item.CaptionLabel.Enabled = item.Enabled;
-                item.CaptionLabel.Bounds = new Rectangle(Math.Max(0, control.Left - item.TextToControlDistance - textWidth), control.Top, textWidth, control.Height);
+                int height = Math.Max(control.Height, item.CaptionLabel.Font.Height + 4);
+                item.CaptionLabel.Bounds = new Rectangle(Math.Max(0, control.Left - distance - textWidth), control.Top + (control.Height - height) / 2, textWidth, height);
             }
         }
 
         private int CaptionWidth(BaseLayoutItem item)
         {
-            if (item.TextSize.Width > 0) return item.TextSize.Width;
+            if (item.TextSize.Width > 0) return (int)(item.TextSize.Width * _scale.Width);
             return TextRenderer.MeasureText(item.Text, CaptionFont(item)).Width;
+        }
+
+        private Rectangle Scaled(Rectangle r)
+        {
+            return new Rectangle((int)(r.X * _scale.Width), (int)(r.Y * _scale.Height), (int)(r.Width * _scale.Width), (int)(r.Height * _scale.Height));
         }
 
         private Font CaptionFont(BaseLayoutItem item)
