@@ -11,7 +11,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular, Custom }
+    public enum MaskType { None, Numeric }
 
     /// <summary>Input mask settings (plain holder).</summary>
     public class MaskProperties
@@ -25,36 +25,27 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Delete, Plus, Minus, OK, Undo, Redo, Search, Clear }
+    public enum ButtonPredefines { Combo, Delete, Plus }
 
     public enum EditValueChangedFiringMode { Default, Buffered }
 
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
+    public enum PictureSizeMode { Clip, Squeeze }
 
     /// <summary>A button of a button editor, by kind.</summary>
     public class EditorButton
     {
-        public EditorButton() { }
-
         public EditorButton(ButtonPredefines kind)
         {
             Kind = kind;
         }
 
-        public ButtonPredefines Kind { get; set; } = ButtonPredefines.Ellipsis;
+        public ButtonPredefines Kind { get; set; }
         public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
     }
 
     public class EditorButtonCollection : List<EditorButton>
     {
         public event EventHandler CollectionChanged;
-
-        public new void Add(EditorButton button)
-        {
-            base.Add(button);
-            CollectionChanged?.Invoke(this, EventArgs.Empty);
-        }
 
         public new void AddRange(IEnumerable<EditorButton> buttons)
         {
@@ -78,8 +69,6 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a lookup editor's drop-down (plain holder: the drop-down shows the display member).</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-
         public LookUpColumnInfo(string fieldName, string caption)
         {
             FieldName = fieldName;
@@ -105,8 +94,6 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>One choice of a RadioGroup: the value it stands for and the text shown.</summary>
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
-
         public RadioGroupItem(object value, string description)
         {
             Value = value;
@@ -121,21 +108,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
-        public new void Add(RadioGroupItem item)
-        {
-            base.Add(item);
-            CollectionChanged?.Invoke(this, EventArgs.Empty);
-        }
-
         public new void AddRange(IEnumerable<RadioGroupItem> items)
         {
             base.AddRange(items);
-            CollectionChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        public new void Clear()
-        {
-            base.Clear();
             CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
     }

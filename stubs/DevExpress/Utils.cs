@@ -11,24 +11,21 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
 
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric, DateTime }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Far }
 
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum WordWrap { Default, NoWrap }
 
-    public enum ToolTipType { Default, Standard, SuperTip }
+    public enum ToolTipType { Default, SuperTip }
 
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipIconType { None }
 
     /// <summary>Which appearance settings are in force (plain holder).</summary>
     public class AppearanceOptions
     {
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Text layout settings (plain holder).</summary>
@@ -43,7 +40,6 @@ namespace DevExpress.Utils
     {
         private Font _font;
         private Color _backColor = Color.Empty;
-        private Color _foreColor = Color.Empty;
         private Image _image;
 
         public event EventHandler Changed;
@@ -53,7 +49,6 @@ namespace DevExpress.Utils
 
         public Font Font { get { return _font; } set { _font = value; OnChanged(); } }
         public Color BackColor { get { return _backColor; } set { _backColor = value; OnChanged(); } }
-        public Color ForeColor { get { return _foreColor; } set { _foreColor = value; OnChanged(); } }
         public Image Image { get { return _image; } set { _image = value; OnChanged(); } }
 
         private void OnChanged()
@@ -88,14 +83,12 @@ namespace DevExpress.Utils
             get { return index >= 0 && index < _images.Count ? _images[index] : null; }
         }
 
-        public int Count { get { return _images.Count; } }
-
-        public void Add(Image image)
+        internal void Add(Image image)
         {
             _images.Add(image);
         }
 
-        public void Clear()
+        internal void Clear()
         {
             _images.Clear();
         }
@@ -114,13 +107,6 @@ namespace DevExpress.Utils
     public class ImageCollection : Component, ISupportInitialize
     {
         private ImageCollectionStreamer _stream;
-
-        public ImageCollection() { }
-
-        public ImageCollection(IContainer container)
-        {
-            container.Add(this);
-        }
 
         public Size ImageSize { get; set; } = new Size(16, 16);
 
@@ -205,19 +191,12 @@ namespace DevExpress.Utils
     {
         private readonly ToolTip _toolTip = new ToolTip();
 
-        public ToolTipController() { }
-
-        public ToolTipController(IContainer container)
-        {
-            container.Add(this);
-        }
-
         public ToolTipType ToolTipType { get; set; }
 
         public int AutoPopDelay { get { return _toolTip.AutoPopDelay; } set { _toolTip.AutoPopDelay = value; } }
 
         /// <summary>Shows text (with an optional title) when the mouse rests on the control.</summary>
-        public void SetToolTip(Control control, string title, string text)
+        internal void SetToolTip(Control control, string title, string text)
         {
             _toolTip.ToolTipTitle = title ?? string.Empty;
             _toolTip.SetToolTip(control, text);

@@ -39,8 +39,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         private readonly Dictionary<Control, ValidationRule> _rules = new Dictionary<Control, ValidationRule>();
         private readonly ErrorProvider _errors = new ErrorProvider();
 
-        public DXValidationProvider() { }
-
         public DXValidationProvider(IContainer container)
         {
             container.Add(this);

@@ -9,11 +9,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarCanDockStyle { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, Floating = 16, Standalone = 32, All = 63 }
+    public enum BarCanDockStyle { All, Bottom }
 
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom }
 
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Right }
 
     /// <summary>Appearances of an item in its states (plain holder).</summary>
     public class StateAppearances
@@ -122,7 +122,7 @@ namespace DevExpress.XtraBars
     /// <summary>Owns the bars and items of a form (or user control) and the dock controls that draw them.</summary>
     public class BarManager : Component, ISupportInitialize
     {
-        public BarManager()
+        private BarManager()
         {
             Items = new BarManagerItems(this);
             DockControls = new BarDockControls(this);

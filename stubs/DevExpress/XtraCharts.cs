@@ -11,7 +11,7 @@ namespace DevExpress.XtraCharts
 {
     public enum ViewType { Bar }
 
-    public enum FillMode { Empty, Solid, Gradient, Hatch }
+    public enum FillMode { Empty, Solid }
 
     public class FillStyle2D
     {

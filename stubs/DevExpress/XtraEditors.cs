@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
 {
     public enum SplitFixedPanel { None, Panel1, Panel2 }
 
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, None }
 
     public class XtraForm : Form
     {
@@ -43,7 +43,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
 
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
 
         public object EditValue
         {
@@ -278,7 +277,7 @@ namespace DevExpress.XtraEditors
             ContextMenuStrip menu = null;
             foreach (EditorButton button in Properties.Buttons)
             {
-                if (button.Kind == ButtonPredefines.Combo || !button.Visible) continue;
+                if (button.Kind == ButtonPredefines.Combo) continue;
                 if (menu == null) menu = new ContextMenuStrip();
                 EditorButton pressed = button;
                 ToolStripItem entry = menu.Items.Add(button.Kind.ToString(), null, (s, e) => ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(pressed)));
@@ -315,7 +314,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
 
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
 
         private void ApplyProperties()
         {
@@ -335,9 +333,6 @@ namespace DevExpress.XtraEditors
             Properties.Changed += (s, e) => Build();
         }
 
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
-
         public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
 
         public object StyleController { get; set; }
@@ -353,8 +348,6 @@ namespace DevExpress.XtraEditors
                 {
                     ((RadioButton)Controls[i]).Checked = i == _selectedIndex;
                 }
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -394,7 +387,11 @@ namespace DevExpress.XtraEditors
 
         public LabelControl()
         {
-            Appearance.Changed += (s, e) => Image = Appearance.Image;
+            Appearance.Changed += (s, e) =>
+            {
+                Image = Appearance.Image;
+                if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            };
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -420,15 +417,11 @@ namespace DevExpress.XtraEditors
     {
         public PictureEdit()
         {
-            Properties.Changed += (s, e) => SizeMode = Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal
-                : Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+            Properties.Changed += (s, e) => SizeMode = Properties.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
-
-        public object EditValue { get { return Image; } set { Image = value as Image; } }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize

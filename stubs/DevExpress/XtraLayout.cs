@@ -11,7 +11,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
     public enum LayoutType { Vertical, Horizontal }
 
@@ -35,7 +35,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     /// <summary>Settings of the customization form (plain holder).</summary>
     public class OptionsCustomizationForm
@@ -70,7 +70,7 @@ namespace DevExpress.XtraLayout
         /// <summary>Whether the item is shown when the program runs.</summary>
         public bool Visible
         {
-            get { return _visibility != LayoutVisibility.Never && _visibility != LayoutVisibility.OnlyInCustomization && (Parent == null || Parent.Visible); }
+            get { return _visibility != LayoutVisibility.Never && (Parent == null || Parent.Visible); }
         }
 
         /// <summary>The group that holds the item.</summary>
@@ -237,7 +237,7 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>Shows or hides each item's control and caption.</summary>
-        public void ApplyLayout()
+        internal void ApplyLayout()
         {
             if (_root == null) return;
             _laidOut = true;
@@ -250,7 +250,7 @@ namespace DevExpress.XtraLayout
         {
             foreach (BaseLayoutItem item in group.Items)
             {
-                bool itemShown = shown && item.Visibility != LayoutVisibility.Never && item.Visibility != LayoutVisibility.OnlyInCustomization;
+                bool itemShown = shown && item.Visibility != LayoutVisibility.Never;
                 Rectangle area = Scaled(new Rectangle(RootIndent + origin.X + item.Location.X + item.Padding.Left, RootIndent + origin.Y + item.Location.Y + item.Padding.Top,
                     item.Size.Width - item.Padding.Left - item.Padding.Right, item.Size.Height - item.Padding.Top - item.Padding.Bottom));
                 if (item is LayoutControlGroup)

@@ -33,10 +33,6 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage this[int index] { get { return (XtraTabPage)_pages[index]; } }
 
-        public int Count { get { return _pages.Count; } }
-
-        public void Add(XtraTabPage page) { _pages.Add(page); }
-
         public void AddRange(XtraTabPage[] pages) { _pages.AddRange(pages); }
 
         public void Remove(XtraTabPage page) { _pages.Remove(page); }
