@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
 {
     public enum SplitFixedPanel { None, Panel1, Panel2 }
 
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, None }
 
     public class XtraForm : Form
     {
@@ -43,7 +43,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
 
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
 
         public object EditValue
         {
@@ -125,11 +124,18 @@ namespace DevExpress.XtraEditors
                 try
                 {
                     decimal d = value == null || value is string && (string)value == string.Empty ? 0m : Convert.ToDecimal(value);
-                    Value = Math.Max(Minimum, Math.Min(Maximum, d));
+                    Value = d;
                 }
                 finally { _settingValue = false; }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>The number shown; a value outside MinValue..MaxValue is brought to the nearer limit.</summary>
+        public new decimal Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         }
 
         protected override void OnValueChanged(EventArgs e)
@@ -278,7 +284,7 @@ namespace DevExpress.XtraEditors
             ContextMenuStrip menu = null;
             foreach (EditorButton button in Properties.Buttons)
             {
-                if (button.Kind == ButtonPredefines.Combo || !button.Visible) continue;
+                if (button.Kind == ButtonPredefines.Combo) continue;
                 if (menu == null) menu = new ContextMenuStrip();
                 EditorButton pressed = button;
                 ToolStripItem entry = menu.Items.Add(button.Kind.ToString(), null, (s, e) => ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(pressed)));
@@ -315,7 +321,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
 
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
 
         private void ApplyProperties()
         {
@@ -335,9 +340,6 @@ namespace DevExpress.XtraEditors
             Properties.Changed += (s, e) => Build();
         }
 
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
-
         public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
 
         public object StyleController { get; set; }
@@ -353,8 +355,6 @@ namespace DevExpress.XtraEditors
                 {
                     ((RadioButton)Controls[i]).Checked = i == _selectedIndex;
                 }
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -394,7 +394,11 @@ namespace DevExpress.XtraEditors
 
         public LabelControl()
         {
-            Appearance.Changed += (s, e) => Image = Appearance.Image;
+            Appearance.Changed += (s, e) =>
+            {
+                Image = Appearance.Image;
+                if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            };
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -420,15 +424,11 @@ namespace DevExpress.XtraEditors
     {
         public PictureEdit()
         {
-            Properties.Changed += (s, e) => SizeMode = Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal
-                : Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+            Properties.Changed += (s, e) => SizeMode = Properties.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object StyleController { get; set; }
-        public object MenuManager { get; set; }
-
-        public object EditValue { get { return Image; } set { Image = value as Image; } }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
