@@ -214,11 +214,12 @@ namespace FenneLix.Common.ExceptionMgmt
                 foreach (string dllName in files)
                 {
                     // The extension test works on the lower-cased path so ".DLL" and ".Exe" also
-                    // match; that lower-cased path is also what the report shows.
+                    // match; that lower-cased path is also what the report shows, while the file
+                    // itself is read through its own name (a file system may tell case).
                     string lowerdll = dllName.ToLower();
                     if (lowerdll.EndsWith(DEFAULT_EXE_TYPE) || lowerdll.EndsWith(DEFAULT_DLL_TYPE))
                     {
-                        FileInfo fi = new FileInfo(lowerdll);
+                        FileInfo fi = new FileInfo(dllName);
                         // Each module line holds path, last write time and size in bytes,
                         // separated by tabs.
                         sb.Append(lowerdll + "\t" + DateNowFmt(fi.LastWriteTime) + "\t" + fi.Length + LF);

@@ -131,12 +131,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>The number shown; a value outside MinValue..MaxValue is brought to the nearer limit.</summary>
-        public new decimal Value
-        {
-            get { return base.Value; }
-            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
-        }
 
         protected override void OnValueChanged(EventArgs e)
         {

@@ -33,6 +33,8 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage this[int index] { get { return (XtraTabPage)_pages[index]; } }
 
+        public void Add(XtraTabPage page) { _pages.Add(page); }
+
         public void AddRange(XtraTabPage[] pages) { _pages.AddRange(pages); }
 
         public void Remove(XtraTabPage page) { _pages.Remove(page); }
