@@ -210,9 +210,10 @@ namespace FenneLix.Common.Framework
         // Every byte is zeroed before the header is copied in, so a reused buffer carries no stale
         // payload. The caller then copies the message body in after byte 6.
         InitBuffer(ref sendBuffer); // Initialize buffer
-        // The fixed header gives transaction id 1, protocol id 0 and length 6 for every frame.
-        // Frames built from longer write messages still carry length 6.
+        // The fixed header gives transaction id 1 and protocol id 0; the length field counts the
+        // bytes after the header.
         Array.Copy(tcpipHeader, 0, sendBuffer, 0, tcpipHeader.Length);
+        sendBuffer[5] = (byte)(sendBuffer.Length - TCPIP_HEADER_LENGTH);
     }
 
     private void InitBuffer(ref byte[] buffer)
@@ -309,6 +310,7 @@ namespace FenneLix.Common.Framework
                         // such records, so calling this again on the same list makes no further
                         // change.
                         itemCode.VariableCode = 0;
+                        item[VARIABLES_CODE] = itemCode;
                     }
                 }
             }
@@ -788,7 +790,7 @@ namespace FenneLix.Common.Framework
                         statusFlag = true;
                         if (!string.IsNullOrEmpty(bytesData.MessageParseType))
                             mRelayModBusXmlHelper.ParseRecordData(ModelCode, bytesData.MessageParseType,
-                                serialPort.RxData, 9, FaultRecordList);
+                                serialPort.RxData, bytesData.TotalRecord ?? 9, FaultRecordList);
 
                         break;
                     }
@@ -830,7 +832,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(RxData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, RxData.Length - TCPIP_HEADER_LENGTH);
                     if (!string.IsNullOrEmpty(bytesData.MessageParseType))
                         mRelayModBusXmlHelper.ParseRecordData(ModelCode, bytesData.MessageParseType,
-                            tcpip.RxData, 5, FaultRecordList);
+                            tcpip.RxData, bytesData.TotalRecord ?? 9, FaultRecordList);
                 }
                 catch (System.Exception ec)
                 {
@@ -872,7 +874,7 @@ namespace FenneLix.Common.Framework
                         statusFlag = true;
 
                         if (!string.IsNullOrEmpty(bytesData.MessageParseType))
-                            mRelayModBusXmlHelper.ParseRecordData(ModelCode, bytesData.MessageParseType, serialPort.RxData, 60, EventRecordList);
+                            mRelayModBusXmlHelper.ParseRecordData(ModelCode, bytesData.MessageParseType, serialPort.RxData, bytesData.TotalRecord ?? 60, EventRecordList);
 
                         break;
                     }
@@ -891,9 +893,8 @@ namespace FenneLix.Common.Framework
 
         public virtual bool RequestAndParseEventRecords(TcpIpHandler tcpip)
         {
-            // Unlike the serial version, this method never clears EventRecordList, so repeated
-            // calls append records to the earlier ones.
             LastExceptionMessageTrace = string.Empty;
+            EventRecordList.Clear();
             // Get Status Messages
             List<WriteAndParseMessage> bytesDataArray = mRelayModBusXmlHelper.GetWriteMessages(ModelCode,
                 RequestRecordTypes.RequestEventRecordData.ToString());
@@ -916,7 +917,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(RxData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, RxData.Length - TCPIP_HEADER_LENGTH);
                     if (!string.IsNullOrEmpty(bytesData.MessageParseType))
                         mRelayModBusXmlHelper.ParseRecordData(ModelCode, bytesData.MessageParseType,
-                            tcpip.RxData, 16, EventRecordList);
+                            tcpip.RxData, bytesData.TotalRecord ?? 60, EventRecordList);
                 }
                 catch (System.Exception ec)
                 {
