@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Reflection;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 
@@ -14,6 +16,17 @@ namespace FenneLix.Tests
                 return Environment.GetEnvironmentVariable("FENNELIX_TEST_DB")
                     ?? "server=127.0.0.1;port=3306;database=drarator;uid=fennelix;password=fennelix;";
             }
+        }
+
+        /// <summary>
+        /// Makes ConfigurationManager read the test's .config again after it was saved. Mono's RefreshSection does
+        /// nothing (its ClientConfigurationSystem.RefreshConfig is empty), so its cached file is dropped as well.
+        /// </summary>
+        public static void ReloadConfig()
+        {
+            ConfigurationManager.RefreshSection("connectionStrings");
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
 
         /// <summary>Sets XPO's default data layer as the program's start does.</summary>

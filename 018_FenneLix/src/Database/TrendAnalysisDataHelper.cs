@@ -26,6 +26,17 @@ namespace FenneLix.Database
             command.Parameters.Add(parameter);
         }
 
+        /// <summary>
+        /// The MySQL energy-usage texts read into the next period only so that lead() has a
+        /// following reading for the last one; those rows are dropped from the result.
+        /// </summary>
+        private static void RemoveRowsFrom(DataTable table, DateTime periodEnd)
+        {
+            foreach (DataRow dr in table.Select())
+                if (Convert.ToDateTime(dr["TimeStamp"]) >= periodEnd)
+                    table.Rows.Remove(dr);
+        }
+
         public System.Data.DataTable GetHourlyKwhKVARh
             (string dtType, string rcTablename, string deviceName, DateTime dayViewDateTime)
         {
@@ -52,7 +63,7 @@ namespace FenneLix.Database
                     // 40 kvarh step gives 30 / 50 = 0.6. lead() pairs each reading with the next
                     // reading by TimeStamp, so the last row of the result never has a following
                     // value and its AvgPF is null.
-                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE (DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4}) OR (DAY(TimeStamp) = {2} + 1 AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} AND HOUR(TimeStamp) = 0 AND MINUTE(TimeStamp) = 0)", deviceName, rcTablename, dayViewDateTime.Date.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE (DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4}) OR (DAY(TimeStamp) = {5} AND MONTH(TimeStamp) = {6} AND YEAR(TimeStamp) = {7} AND HOUR(TimeStamp) = 0 AND MINUTE(TimeStamp) = 0)", deviceName, rcTablename, dayViewDateTime.Date.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year, dayViewDateTime.Date.AddDays(1).Day, dayViewDateTime.Date.AddDays(1).Month, dayViewDateTime.Date.AddDays(1).Year);
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
@@ -117,9 +128,9 @@ namespace FenneLix.Database
 
                 if (dtType == "MySql")
                 {
-                    // The window spans the viewed month and the numerically next month of the same
-                    // year, so the last day of the month can pair with a following reading.
-                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE(MONTH(TimeStamp) = {2} OR MONTH(TimeStamp) = {2} + 1) AND YEAR(TimeStamp) = {3} GROUP BY DAY(TimeStamp), MONTH(TimeStamp)", deviceName, rcTablename, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                    // The window spans the viewed month and the next one (January of the next year
+                    // for December), so the last day of the month can pair with a following reading.
+                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE (MONTH(TimeStamp) = {2} AND YEAR(TimeStamp) = {3}) OR (MONTH(TimeStamp) = {4} AND YEAR(TimeStamp) = {5}) GROUP BY DAY(TimeStamp), MONTH(TimeStamp)", deviceName, rcTablename, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year, dayViewDateTime.AddMonths(1).Month, dayViewDateTime.AddMonths(1).Year);
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
@@ -194,7 +205,7 @@ namespace FenneLix.Database
                         // Rows from a later month exist only because the query reached ahead to
                         // feed lead(). They are removed so the result shows just the viewed month.
                         // Zero power factor rows go too.
-                        if (Convert.ToDateTime(dr["TimeStamp"]).Month > dayViewDateTime.Month || Convert.ToDecimal(dr["AvgPF"]) == 0)
+                        if (Convert.ToDateTime(dr["TimeStamp"]).Month != dayViewDateTime.Month || Convert.ToDecimal(dr["AvgPF"]) == 0)
                         {
                             lsDr.Add(dr);
                         }
@@ -234,11 +245,12 @@ namespace FenneLix.Database
 
                 if (dtType == "MySql")
                 {
-                    // One row per MONTH(TimeStamp) for the viewed year. The lead() expressions
-                    // follow the same kWh / SQRT(kWh² + kvarh²) rule as the hourly query.
+                    // One row per month of the viewed year, plus January of the next year so that
+                    // December has a following reading. The lead() expressions follow the same
+                    // kWh / SQRT(kWh² + kvarh²) rule as the hourly query.
                     sql =
                         string.Format(
-        @"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE YEAR(TimeStamp) = {2} GROUP BY MONTH(TimeStamp)", deviceName, rcTablename, dayViewDateTime.Date.Year);
+        @"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE YEAR(TimeStamp) = {2} OR (MONTH(TimeStamp) = 1 AND YEAR(TimeStamp) = {2} + 1) GROUP BY MONTH(TimeStamp), YEAR(TimeStamp)", deviceName, rcTablename, dayViewDateTime.Date.Year);
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
@@ -366,6 +378,7 @@ namespace FenneLix.Database
 
                 AddDeviceNameParameter(((IDbDataAdapter)da).SelectCommand, deviceName);
                 da.Fill(ds);
+                RemoveRowsFrom(ds.Tables[0], dayViewDateTime.Date.AddDays(1));
 
                 return ds.Tables[0];
 
@@ -409,6 +422,7 @@ namespace FenneLix.Database
 
                 AddDeviceNameParameter(((IDbDataAdapter)da).SelectCommand, deviceName);
                 da.Fill(ds);
+                RemoveRowsFrom(ds.Tables[0], new DateTime(dayViewDateTime.Year, dayViewDateTime.Month, 1).AddMonths(1));
 
                 return ds.Tables[0];
 
@@ -451,6 +465,7 @@ namespace FenneLix.Database
 
                 AddDeviceNameParameter(((IDbDataAdapter)da).SelectCommand, deviceName);
                 da.Fill(ds);
+                RemoveRowsFrom(ds.Tables[0], new DateTime(dayViewDateTime.Year + 1, 1, 1));
 
                 return ds.Tables[0];
 
@@ -839,11 +854,11 @@ namespace FenneLix.Database
 
                 if (dtType == "MySql")
                 {
-                    // The range starts at 00:01 on dtFrom and ends on the day after dtTo, so
-                    // readings taken up to the start of the following day close out dtTo. MySQL
-                    // runs to 00:16 and SQL Server to 00:00, so the two servers return slightly
-                    // different final rows.
-                    sql = string.Format("SELECT TimeStamp, (lead(RealEnergyPos, 1) over (order by TimeStamp) - RealEnergyPos) As TotalRealEnergy, @deviceName AS DeviceName FROM {1} WHERE TimeStamp BETWEEN '{2} 00:01:00' AND '{3} 00:16:00' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.AddDays(1).ToString("yyyy-MM-dd"));
+                    // Each row holds the energy from its reading to the next one, so the range
+                    // runs from 00:00 on dtFrom to the first reading of the day after dtTo, which
+                    // only closes the last interval and is dropped below. SQL Server's stored
+                    // LastRealEnergy is the energy up to each reading, hence its 00:01 start.
+                    sql = string.Format("SELECT TimeStamp, (lead(RealEnergyPos, 1) over (order by TimeStamp) - RealEnergyPos) As TotalRealEnergy, @deviceName AS DeviceName FROM {1} WHERE TimeStamp BETWEEN '{2} 00:00:00' AND '{3} 00:00:00' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.AddDays(1).ToString("yyyy-MM-dd"));
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
@@ -858,6 +873,7 @@ namespace FenneLix.Database
 
                 AddDeviceNameParameter(((IDbDataAdapter)da).SelectCommand, deviceName);
                 da.Fill(ds);
+                RemoveRowsFrom(ds.Tables[0], dtTo.Date.AddDays(1));
 
                 return ds.Tables[0];
 
