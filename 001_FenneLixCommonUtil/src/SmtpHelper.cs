@@ -11,7 +11,7 @@ namespace FenneLix.Common.Util
         public void SendMessage(string subject, string messageBody, List<string> emailToList, List<string> attachments=null)
         {
             SmtpClient client = new System.Net.Mail.SmtpClient(SmtpServer, SmtpPort);
-            client.UseDefaultCredentials = true;
+            client.UseDefaultCredentials = false;
             client.DeliveryMethod = SmtpDeliveryMethod.Network;
             client.EnableSsl = IsSSLEnabled;
 
