@@ -72,7 +72,7 @@ namespace FenneLix.Tests
             Assert.Contains("Voltage high on meter 1", mail);
             Assert.Contains("filename=" + Path.GetFileName(log), mail);
             // One attachment: a file that is not there is left out.
-            Assert.Equal(2, mail.Split(new[] { "Content-Disposition: attachment" }, StringSplitOptions.None).Length);
+            Assert.Equal(2, mail.Split(new[] { "filename=" }, StringSplitOptions.None).Length);
         }
 
         [Fact]
