@@ -855,10 +855,10 @@ namespace FenneLix.Database
                 if (dtType == "MySql")
                 {
                     // Each row holds the energy from its reading to the next one, so the range
-                    // runs from 00:00 on dtFrom to the first reading of the day after dtTo, which
-                    // only closes the last interval and is dropped below. SQL Server's stored
-                    // LastRealEnergy is the energy up to each reading, hence its 00:01 start.
-                    sql = string.Format("SELECT TimeStamp, (lead(RealEnergyPos, 1) over (order by TimeStamp) - RealEnergyPos) As TotalRealEnergy, @deviceName AS DeviceName FROM {1} WHERE TimeStamp BETWEEN '{2} 00:00:00' AND '{3} 00:00:00' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.AddDays(1).ToString("yyyy-MM-dd"));
+                    // starts at 00:00 on dtFrom and reads on to 00:16 of the day after dtTo only
+                    // to close the last interval; rows of that day are dropped below. SQL Server's
+                    // stored LastRealEnergy is the energy up to each reading, hence its 00:01 start.
+                    sql = string.Format("SELECT TimeStamp, (lead(RealEnergyPos, 1) over (order by TimeStamp) - RealEnergyPos) As TotalRealEnergy, @deviceName AS DeviceName FROM {1} WHERE TimeStamp BETWEEN '{2} 00:00:00' AND '{3} 00:16:00' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.AddDays(1).ToString("yyyy-MM-dd"));
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
