@@ -69,7 +69,7 @@ public static class Program
             string dir = Path.Combine(Path.GetTempPath(), "fl-switch-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(dir);
             string exe = Path.Combine(dir, "Program.exe");
-            var options = new CompilerParameters(new[] { "System.dll", "System.Configuration.dll", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenneLix.dll") }, exe) { GenerateExecutable = true };
+            var options = new CompilerParameters(new[] { "System.dll", "System.Configuration.dll", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenneLix.exe") }, exe) { GenerateExecutable = true };
             CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(options, ProgramSource);
             Assert.False(built.Errors.HasErrors);
             File.WriteAllText(exe + ".config", OldConfig);
