@@ -636,7 +636,8 @@ namespace FenneLix.Common.Framework
         public string DeviceId { get; set; }
         public string Firmware { get; private set; }
 
-        public uint MeterAddress { get; set; }
+        public uint MeterAddress { get { return mMeterAddress; } set { mMeterAddress = value; Variables[VARIABLES_METER_ADDRESS] = value; } }
+        private uint mMeterAddress;
 
         public bool IsReadSetting { get; set; }
 
@@ -741,7 +742,7 @@ namespace FenneLix.Common.Framework
 
         /// <summary>
         /// Modbus TCP form of the status read. It differs from the serial form: there is no retry,
-        /// and a failed send returns false without changing ComunicationStatus or
+        /// and a failed send returns false with ReceiveMessageError but without changing
         /// LastExceptionMessageTrace.
         /// </summary>
         public virtual bool RequestAndParseStatusData(TcpIpHandler tcpip)
@@ -786,7 +787,7 @@ namespace FenneLix.Common.Framework
                         // earlier messages.
                         continue;
                     }
-                    else return false;
+                    else { ComunicationStatus = DeviceCommStatus.ReceiveMessageError; return false; }
                 }
                 catch (SocketException ex)
                 {
@@ -816,15 +817,15 @@ namespace FenneLix.Common.Framework
         }
 
         /// <summary>
-        /// Reads the max/min records over serial using the fixed model code set below. It needs no
-        /// prior model detection, unlike the other readers.
+        /// Reads the max/min records over serial, using the fixed model code set below when no model
+        /// was detected. It needs no prior model detection, unlike the other readers.
         /// </summary>
         public virtual bool RequestAndParseStatusMaxMinData(SerialPortHandler serialPort)
         {
-            // Replaces ModelCode with a fixed value before the lookup, so max/min messages always
-            // come from that entry in the XML map whatever model was detected. Later reads of
-            // other record types also use this value, because ModelCode is not put back.
-            ModelCode = "00030000";
+            // Without a detected model, ModelCode takes a fixed value before the lookup, so max/min
+            // messages come from that entry in the XML map. Later reads of other record types also
+            // use this value; a detected model code is kept.
+            if (string.IsNullOrEmpty(ModelCode)) ModelCode = "00030000";
             List<WriteAndParseMessage> readMaxMinMessages = mRelayModBusXmlHelper.GetWriteMessages(
                 ModelCode, RequestRecordTypes.RequestMaxMinData.ToString());
             foreach (WriteAndParseMessage readMaxMinMessage in readMaxMinMessages)
@@ -853,9 +854,9 @@ namespace FenneLix.Common.Framework
 
         public virtual bool RequestAndParseStatusMaxMinData(TcpIpHandler tcpip)
         {
-            // Overwrites ModelCode for the same reason as the serial form. Any status or harmonic
-            // read that follows uses this code too.
-            ModelCode = "00030000";
+            // Sets ModelCode when empty for the same reason as the serial form. Any status or
+            // harmonic read that follows uses this code too.
+            if (string.IsNullOrEmpty(ModelCode)) ModelCode = "00030000";
             List<WriteAndParseMessage> readMaxMinMessages = mRelayModBusXmlHelper.GetWriteMessages(
                 ModelCode, RequestRecordTypes.RequestMaxMinData.ToString());
             var rxdata = new byte[1024];
@@ -880,9 +881,9 @@ namespace FenneLix.Common.Framework
                     }
                     else
                     {
-                        // A read that fails without an exception leaves ComunicationStatus
-                        // unchanged and only records the handler's failure message.
-                        LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                        // A read that fails without an exception sets ReceiveMessageError and
+                        // records the handler's failure message.
+                        ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
                 }
@@ -973,7 +974,7 @@ namespace FenneLix.Common.Framework
                     }
                     else
                     {
-                        LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                        ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
                 }
@@ -1057,7 +1058,7 @@ namespace FenneLix.Common.Framework
                     }
                     else
                     {
-                        LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                        ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
                 }
@@ -1138,7 +1139,7 @@ namespace FenneLix.Common.Framework
                     }
                     else
                     {
-                        LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                        ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
                 }
@@ -1220,7 +1221,7 @@ namespace FenneLix.Common.Framework
                     }
                     else
                     {
-                        LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                        ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
                 }
@@ -1248,13 +1249,13 @@ namespace FenneLix.Common.Framework
         /// </summary>
         public virtual bool RequestAndParseModelCode(SerialPortHandler serialPort)
         {
-            // Fixed serial request (function 03, start register 0, 4 registers) with the CRC bytes
+            // Fixed serial request (function 03, start register 0, 8 registers) with the CRC bytes
             // left as zero. ParseModel then reads fixed offsets 3..18 of the reply.
             var bytesSendBuffer = new byte[] {
                 (byte)MeterAddress,
                 0x03, //Function code
                 0x00, 0x00, //Register
-                0x00, 0x04, //Num of register
+                0x00, 0x08, //Num of register
                 0x00, //2 byte CRC
                 0x00  //2 byte CRC
             };
@@ -1269,7 +1270,7 @@ namespace FenneLix.Common.Framework
         public virtual bool RequestAndParseModelCode(TcpIpHandler tcpip)
         {
             var rxdata = new byte[1024];
-            // The TCP request asks for 8 registers where the serial one asks for 4. The six-byte
+            // The TCP request asks for 8 registers, as the serial one does. The six-byte
             // header states 6 PDU bytes: unit, function, register pair, count pair.
             var bytesSendBuffer = new byte[] { 0, 1, 0, 0, 00,TCPIP_HEADER_LENGTH, (byte)MeterAddress,
                 0x03, //Function code
@@ -1280,7 +1281,7 @@ namespace FenneLix.Common.Framework
             {
                 if (!tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                 {
-                    LastExceptionMessageTrace = tcpip.FailToReadMessage;
+                    ComunicationStatus = DeviceCommStatus.ReceiveMessageError; LastExceptionMessageTrace = tcpip.FailToReadMessage;
                     return false;
                 }
                 // Strips the TCP header so ParseModel sees the same offsets as a serial reply:
@@ -1590,12 +1591,10 @@ namespace FenneLix.Common.Framework
                 obj.SeqPhaseVoltPlus = (Convert.ToDecimal(Variables[VARIABLES_SEQ_PHASE_VOLTAGE_PLUS]) * 0.1M).ToString("N01", CultureInfo.CurrentCulture);
             if (Variables.ContainsKey(VARIABLES_TOTAL_APPARENT_POWER))
                 obj.TotalAppPower = Convert.ToDecimal(Variables[VARIABLES_TOTAL_APPARENT_POWER]).ToString("N0", CultureInfo.CurrentCulture);
-            // TotalAppPower is written three times. If present, the min value wins over the max,
-            // and the max wins over the plain total, because the last assignment stands.
             if (Variables.ContainsKey(VARIABLES_MAX_TOTAL_APPARENT_POWER))
-                obj.TotalAppPower = Convert.ToDecimal(Variables[VARIABLES_MAX_TOTAL_APPARENT_POWER]).ToString("N0", CultureInfo.CurrentCulture);
+                obj.MaxTotalAppPower = Convert.ToDecimal(Variables[VARIABLES_MAX_TOTAL_APPARENT_POWER]).ToString("N0", CultureInfo.CurrentCulture);
             if (Variables.ContainsKey(VARIABLES_MIN_TOTAL_APPARENT_POWER))
-                obj.TotalAppPower = Convert.ToDecimal(Variables[VARIABLES_MIN_TOTAL_APPARENT_POWER]).ToString("N0", CultureInfo.CurrentCulture);
+                obj.MinTotalAppPower = Convert.ToDecimal(Variables[VARIABLES_MIN_TOTAL_APPARENT_POWER]).ToString("N0", CultureInfo.CurrentCulture);
             if (Variables.ContainsKey(VARIABLES_TOTAL_POWER_FACTOR))//Divide 0.001
             {
                 var temp = Convert.ToDecimal(Variables[VARIABLES_TOTAL_POWER_FACTOR]);
