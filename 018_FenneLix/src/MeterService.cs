@@ -409,13 +409,13 @@ namespace FenneLix
         /// <summary>One row of current and one of voltage harmonics (with phase currents and voltages).</summary>
         public void SaveHarmonicToDB(DateTime dataSaveDateTime)
         {
-            var current = HarmonicValues("", "");
+            var current = HarmonicValues("");
             AddScaled(current, "L1", MeterBase.VARIABLES_CURRENT_L1, 0.001m);
             AddScaled(current, "L2", MeterBase.VARIABLES_CURRENT_L2, 0.001m);
             AddScaled(current, "L3", MeterBase.VARIABLES_CURRENT_L3, 0.001m);
             Save(string.Format(CURRENT_HARMONIC_TABLE_FORMAT, mDeviceInfo.RecTableName), CommonConstant.RC_METER_CURRENT_HARMONIC_MYSQL,
                 "TimeStamp", dataSaveDateTime, current);
-            var voltage = HarmonicValues("N", "15thNC");
+            var voltage = HarmonicValues("N");
             AddScaled(voltage, "V1", MeterBase.VARIABLES_VOLTAGE_V1, 0.1m);
             AddScaled(voltage, "V2", MeterBase.VARIABLES_VOLTAGE_V2, 0.1m);
             AddScaled(voltage, "V3", MeterBase.VARIABLES_VOLTAGE_V3, 0.1m);
@@ -423,9 +423,8 @@ namespace FenneLix
                 "TimeStamp", dataSaveDateTime, voltage);
         }
 
-        // Fundamental and 2nd..32nd of phases A, B, C (keys = column names, e.g. "21stA" or "21stAN"); the
-        // voltage table names its 15th of phase C "15thNC".
-        private List<KeyValuePair<string, object>> HarmonicValues(string suffix, string column15C)
+        // Fundamental and 2nd..32nd of phases A, B, C (keys = column names, e.g. "21stA" or "21stAN").
+        private List<KeyValuePair<string, object>> HarmonicValues(string suffix)
         {
             var values = new List<KeyValuePair<string, object>>();
             foreach (string phase in new[] { "A", "B", "C" })
@@ -434,9 +433,8 @@ namespace FenneLix
                 {
                     string ending = order % 10 == 1 && order != 11 ? "st" : order % 10 == 2 && order != 12 ? "nd" : order % 10 == 3 && order != 13 ? "rd" : "th";
                     string key = order == 1 ? "Fundamental" + phase + suffix : order + ending + phase + suffix;
-                    string column = order == 15 && phase == "C" && column15C != "" ? column15C : key;
                     if (Variables.ContainsKey(key))
-                        values.Add(new KeyValuePair<string, object>(column, Convert.ToInt32(Variables[key])));
+                        values.Add(new KeyValuePair<string, object>(key, Convert.ToInt32(Variables[key])));
                 }
             }
             return values;
@@ -480,6 +478,7 @@ namespace FenneLix
                     insert.CommandText = string.Format("INSERT INTO `{0}` ({1}) VALUES ({2})", table, columns, parameters);
                     insert.ExecuteNonQuery();
                 }
+                MessageToClient = string.Format("Readings of {0} saved into {1}.", DeviceName, table);
             }
             catch (Exception ex)
             {
