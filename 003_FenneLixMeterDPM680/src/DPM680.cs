@@ -927,6 +927,14 @@ namespace FenneLix.Meter.DPM680
                 }
                 #endregion
 
+                // The max/min demands that the status page shows beside each demand.
+                if (Variables.ContainsKey(VARIABLES_MAX_REAL_POWER_DEMAND)) jsonObjStatus.MaxRealPowerDemand = Convert.ToInt32(Variables[VARIABLES_MAX_REAL_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+                if (Variables.ContainsKey(VARIABLES_MIN_REAL_POWER_DEMAND)) jsonObjStatus.MinRealPowerDemand = Convert.ToInt32(Variables[VARIABLES_MIN_REAL_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+                if (Variables.ContainsKey(VARIABLES_MAX_APPARENT_POWER_DEMAND)) jsonObjStatus.MaxAppPowerDemand = Convert.ToInt32(Variables[VARIABLES_MAX_APPARENT_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+                if (Variables.ContainsKey(VARIABLES_MIN_APPARENT_POWER_DEMAND)) jsonObjStatus.MinAppPowerDemand = Convert.ToInt32(Variables[VARIABLES_MIN_APPARENT_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+                if (Variables.ContainsKey(VARIABLES_MAX_REACTIVE_POWER_DEMAND)) jsonObjStatus.MaxReactivePowerDemand = Convert.ToInt32(Variables[VARIABLES_MAX_REACTIVE_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+                if (Variables.ContainsKey(VARIABLES_MIN_REACTIVE_POWER_DEMAND)) jsonObjStatus.MinReactivePowerDemand = Convert.ToInt32(Variables[VARIABLES_MIN_REACTIVE_POWER_DEMAND]).ToString("N0", CultureInfo.CurrentCulture);
+
                 // Taken from the base class state at the moment of serialization, after all the
                 // fields above are filled.
                 jsonObjStatus.ComStatus = this.ComunicationStatus.ToString();

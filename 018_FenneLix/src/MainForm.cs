@@ -2,9 +2,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
+using FenneLix.Common;
 using FenneLix.Common.Controls;
 using FenneLix.Database.DraraTor;
 
@@ -29,10 +31,28 @@ namespace FenneLix
             mTabs.TabPages.Add(homePage);
             Controls.Add(mTabs);
 
+            mThreeValuesLib = new XPCollection<AppSetting>(mUnitOfWork)
+                .Where(a => a.SettingCode == CommonConstant.APP_SETTING_DIAGRAM_DEVICE_THREE_VALUES_LIB)
+                .Select(a => XElement.Parse(a.SettingValue)).ToList();
             Devices = new XPCollection<DeviceInfo>(mUnitOfWork).Where(d => d.Active == 1).OrderBy(d => d.DeviceName).ToList();
             foreach (DeviceInfo device in Devices)
                 AddDevice(device);
+
+            // Readings go to the database every MeterSaveDBInterval seconds; 0 saves none.
+            if (AppConfig.MeterSaveDBInterval > 0)
+            {
+                mSaveTimer.Interval = AppConfig.MeterSaveDBInterval * 1000;
+                mSaveTimer.Tick += (sender, e) => Meters.ForEach(m => m.SaveReadings());
+                mSaveTimer.Start();
+            }
         }
+
+        private static readonly string[] MeterModels = { "DPM680", "DPM380", "DM38" };
+        private readonly List<XElement> mThreeValuesLib;
+        private readonly Timer mSaveTimer = new Timer();
+
+        /// <summary>The meters of the site, each with its service, module and tile.</summary>
+        public List<MeterLink> Meters { get; } = new List<MeterLink>();
 
         /// <summary>The site's active devices, with their model and comm method.</summary>
         public IList<DeviceInfo> Devices { get; private set; }
@@ -60,6 +80,16 @@ namespace FenneLix
             tile.SetToolTip(device.DeviceName, tile._ModelCode, device.DeviceDesc);
             tile.OnItemDoubleEvent += sender => mTabs.SelectedTabPage = page;
             mHome.Controls.Add(tile);
+
+            if (MeterModels.Contains(tile._ModelCode) && device.CommGUID != null)
+            {
+                var meter = new MeterLink(device, this, tile, mThreeValuesLib.FirstOrDefault(x => (string)x.Attribute("code") == tile._ModelCode));
+                page.Text = meter.Module.TabPageName;
+                Control panel = meter.Module.MyControl;
+                panel.Dock = DockStyle.Fill;
+                page.Controls.Add(panel);
+                Meters.Add(meter);
+            }
         }
     }
 }

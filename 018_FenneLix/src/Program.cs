@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,6 +27,7 @@ namespace FenneLix
             Directory.CreateDirectory(AppConfig.LogDirectory);
             ExceptionHandler.ActivateLogging(true, AppConfig.LogDirectory, Environment.UserName);
             AppConfig.UserId = Environment.UserName;
+            AppConfig.MeterSaveDBInterval = Convert.ToInt32(ConfigurationManager.AppSettings[CommonConstant.KEY_METER_LOG_INTERVAL] ?? "0");
 
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(AppConfig.DbConnString, AutoCreateOption.None);
             Application.Run(new MainForm());
