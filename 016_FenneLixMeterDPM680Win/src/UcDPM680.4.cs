@@ -311,13 +311,14 @@ namespace FenneLix.Meter.DPM680.Win
             if (jsonObjConfig.PowerDemandInterval != "0")
                lookUpPowerDemandInterval.EditValue = listSource.First(a => a.CompoundKey1.DropDownValue == jsonObjConfig.PowerDemandInterval);
             // The sub-interval is assigned even when the interval is "0", unlike
-            // UpdateConfigUi_DPM_MASTER, which skips both together.
-            lookUpPowerDemandSubInterval.EditValue = jsonObjConfig.PowerDemandSubInterval;
+            // UpdateConfigUi_DPM_MASTER, which skips both together. The sub-interval lists hold int
+            // values (GenSubIntervalTable), so the text is matched as a number.
+            lookUpPowerDemandSubInterval.EditValue = Convert.ToInt32(jsonObjConfig.PowerDemandSubInterval);
             listSource =
                 lookUpCurrentDemandInterval.Properties.DataSource as IList<SysDropDownParam>;
             if (jsonObjConfig.CurrentDemandInterval != "0")
               lookUpCurrentDemandInterval.EditValue = listSource.First(a => a.CompoundKey1.DropDownValue == jsonObjConfig.CurrentDemandInterval);
-            lookUpCurrentDemandSubInterval.EditValue = jsonObjConfig.CurrentDemandSubInterval;
+            lookUpCurrentDemandSubInterval.EditValue = Convert.ToInt32(jsonObjConfig.CurrentDemandSubInterval);
             // These values are shown as plain integers, with no BCD split.
             seMinutes.EditValue = Convert.ToInt32(jsonObjConfig.Minutes);
             seDays.EditValue = Convert.ToInt32(jsonObjConfig.Days);
