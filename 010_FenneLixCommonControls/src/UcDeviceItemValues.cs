@@ -26,11 +26,11 @@ namespace FenneLix.Common.Controls
             // so the designer's placeholder tip (and any earlier call's tip) is discarded rather
             // than edited.
             DevExpress.Utils.SuperToolTipSetupArgs args1 = new DevExpress.Utils.SuperToolTipSetupArgs();
-            // Title and message map onto the title and contents sections; a null or empty title or
-            // message just leaves that section blank in the popup.
+            // Title, message and footer map onto the tip's three sections; a null or empty one
+            // just leaves that section blank in the popup.
             args1.Title.Text = title;
             args1.Contents.Text = message;
-            args1.Footer.Text = string.Empty;
+            args1.Footer.Text = footer;
             // Setup copies the prepared sections into the tooltip; it has to run before the
             // tooltip is assigned so the strip never shows a half-built tip.
             superToolTip1.Setup(args1);

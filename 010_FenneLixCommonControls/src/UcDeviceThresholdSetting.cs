@@ -213,15 +213,15 @@ namespace FenneLix.Common.Controls
                 // old values.
                 if (Threshold_IL1_2_3.Enabled == false)
                 {
-                    Threshold_IL1_2_3.EditValue = 0;
+                    Threshold_IL1_2_3.EditValue = 0m;
                 }
                 if (Threshold_IL0.Enabled == false)
                 {
-                    Threshold_IL0.EditValue = 0;
+                    Threshold_IL0.EditValue = 0m;
                 }
                 if (Threshold_LeakageCurr.Enabled == false)
                 {
-                    Threshold_LeakageCurr.EditValue = 0;
+                    Threshold_LeakageCurr.EditValue = 0m;
                 }
             }
             catch (Exception exc)

@@ -165,12 +165,12 @@ namespace DevExpress.XtraEditors
 
         public override void UpButton()
         {
-            if (!Properties.ReadOnly) base.UpButton();
+            if (!Properties.ReadOnly && !ReadOnly) base.UpButton();
         }
 
         public override void DownButton()
         {
-            if (!Properties.ReadOnly) base.DownButton();
+            if (!Properties.ReadOnly && !ReadOnly) base.DownButton();
         }
     }
 
