@@ -63,7 +63,7 @@ namespace FenneLix
 
         private void AddDevice(DeviceInfo device)
         {
-            var page = new XtraTabPage { Text = device.DeviceName, Tag = device };
+            var page = new XtraTabPage { Text = device.DeviceName };
             mTabs.TabPages.Add(page);
 
             var tile = new UcDeviceItemValues

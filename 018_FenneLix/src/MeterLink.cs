@@ -72,6 +72,7 @@ namespace FenneLix
                 bool harmonics = read && Module is ModuleDpm680;
                 string current = harmonics ? Service.GetJsonCurrentHarmonic() : null;
                 string voltage = harmonics ? Service.GetJsonVoltageHarmonic() : null;
+                string message = Service.MessageToClient;
                 return () =>
                 {
                     if (read)
@@ -85,7 +86,7 @@ namespace FenneLix
                         ShowThreeValues();
                     }
                     mTile._LabelColor = read ? System.Drawing.Color.LimeGreen : System.Drawing.Color.Red;
-                    Module.ShowStatusMessage(Service.MessageToClient);
+                    Module.ShowStatusMessage(message);
                 };
             });
         }

@@ -52,7 +52,7 @@ namespace FenneLix
 
             CommMethod comm = deviceInfo.CommGUID;
             short timeOut = deviceInfo.UsedDeviceTimeOut != 0 && deviceInfo.DeviceTimeOut > 0 ? deviceInfo.DeviceTimeOut : DEFAULT_TIMEOUT;
-            mIsTcp = comm.CommType != "Serial";
+            mIsTcp = comm.CommType != CommunicationTypes.Serial.ToString();
             if (mIsTcp)
             {
                 mTcp = new TcpIpHandler { TimeOut = timeOut };
