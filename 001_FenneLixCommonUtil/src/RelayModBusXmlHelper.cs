@@ -645,6 +645,18 @@ namespace FenneLix.Common.Util
         }
 
         /// <summary>
+        /// Returns the text of code in the code map (MapCode) of the record type's variable varName, for the model.
+        /// </summary>
+        public string GetRecordCodeDescription(string modelCode, string recordType, string varName, string code)
+        {
+            string configName = mXDocumentRecordConfig.Root.Descendants(XML_NODE_MODEL).First(a => a.Attribute("Code").Value == modelCode).Attribute(XML_ATTR_CONFIGURATION).Value;
+            string mapCodeName = mXDocumentModBus.Root.Descendants(XML_ATTR_CONFIGURATION).First(a => a.Attribute(XML_ATTR_NAME).Value == configName)
+                .Element(recordType).Elements(XML_NODE_VARIABLE).First(a => a.Attribute(XML_ATTR_NAME).Value == varName).Attribute(XML_ATTR_MAP_CODE).Value;
+            return GetCodeDescription(mXDocumentRecordConfig.Root.Descendants(XML_ATTR_CONFIGURATION).First(a => a.Attribute(XML_ATTR_NAME).Value == configName)
+                .Descendants(XML_NODE_CODE_DESCRIPTION).FirstOrDefault(a => a.Attribute(XML_ATTR_NAME).Value == mapCodeName), code);
+        }
+
+        /// <summary>
         /// Builds one byte buffer for each DataToSend element of the given message type. Unlike
         /// ParseData, an unknown model code throws here instead of falling through.
         /// </summary>

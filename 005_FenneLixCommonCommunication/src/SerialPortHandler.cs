@@ -245,6 +245,7 @@ namespace FenneLix.Common.Communication
         {
             if (IsPortOpened)
             {
+                _mSerialPort.Close();
             }
             return true;
         }

@@ -293,9 +293,9 @@ namespace FenneLix.Common.Framework
         {
             foreach (var item in EventRecordList)
             {
-                // Every event record must hold a CodeMapVariable under "Code", or the cast throws
+                // Every event record must hold a CodeMapVariable under "EventCode", or the cast throws
                 // InvalidCastException.
-                CodeMapVariable itemCode = (CodeMapVariable)item[VARIABLES_CODE];
+                CodeMapVariable itemCode = (CodeMapVariable)item[VARIABLES_EVENTCODE];
 
                 if (Convert.ToUInt32(itemCode.VariableCode) != 0)
                 {
@@ -310,7 +310,8 @@ namespace FenneLix.Common.Framework
                         // such records, so calling this again on the same list makes no further
                         // change.
                         itemCode.VariableCode = 0;
-                        item[VARIABLES_CODE] = itemCode;
+                        itemCode.Description = mRelayModBusXmlHelper.GetRecordCodeDescription(ModelCode, ParseDataTypes.ParseEventRecord.ToString(), VARIABLES_EVENTCODE, "0");
+                        item[VARIABLES_EVENTCODE] = itemCode;
                     }
                 }
             }
@@ -1003,9 +1004,8 @@ namespace FenneLix.Common.Framework
                     byte[] tcpipData = new byte[TCPIP_HEADER_LENGTH + bytesData.BytesData.Length - 2];
                     InitSendBuffer(ref tcpipData);
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, bytesData.BytesData.Length - 2);
-                    // The return value is ignored. WRITE_SUCCESS is reported as long as no
-                    // exception is thrown, even when the relay does not answer.
-                    tcpip.SendAndReceiveData(tcpipData, ref RxData);
+                    // No reply fails the write like an exception.
+                    if (!tcpip.SendAndReceiveData(tcpipData, ref RxData)) throw new System.Exception(tcpip.FailToReadMessage);
                 }
                 ComunicationStatus = DeviceCommStatus.WRITE_SUCCESS;
 
@@ -1129,9 +1129,8 @@ namespace FenneLix.Common.Framework
                     byte[] tcpipData = new byte[TCPIP_HEADER_LENGTH + bytesData.BytesData.Length - 2];
                     InitSendBuffer(ref tcpipData);
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, bytesData.BytesData.Length - 2);
-                    // As in WriteSettings(TcpIpHandler), a false result from SendAndReceiveData
-                    // does not fail the write.
-                    tcpip.SendAndReceiveData(tcpipData, ref RxData);
+                    // As in WriteSettings(TcpIpHandler), no reply fails the write.
+                    if (!tcpip.SendAndReceiveData(tcpipData, ref RxData)) throw new System.Exception(tcpip.FailToReadMessage);
                 }
                 ComunicationStatus = DeviceCommStatus.WRITE_SUCCESS;
 

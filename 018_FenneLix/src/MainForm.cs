@@ -25,7 +25,7 @@ namespace FenneLix
         public MainForm()
         {
             Text = "FenneLix";
-            ClientSize = new Size(1100, 760);
+            ClientSize = new Size(1100, 850);
             var homePage = new XtraTabPage { Text = "Home" };
             homePage.Controls.Add(mHome);
             mTabs.TabPages.Add(homePage);

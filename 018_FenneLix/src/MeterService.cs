@@ -319,7 +319,7 @@ namespace FenneLix
 
         #region Readings tables
 
-        // Readings table column, Variables key, scale (as the status JSON shows the value).
+        // Readings table column, Variables key, scale (as the DPM680's status JSON shows the value).
         private static readonly object[,] ReadingColumns =
         {
             { "Frequency", MeterBase.VARIABLES_FREQUENCY, 0.01m },
@@ -397,9 +397,11 @@ namespace FenneLix
                 if (Variables.ContainsKey(key))
                 {
                     var column = (string)ReadingColumns[i, 0];
+                    // Only the DPM680 shows its real and reactive energies in thousandths; the others show them as read.
+                    decimal scale = DeviceModel != "DPM680" && column.Contains("Energy") && !column.StartsWith("Apparent") ? 1m : (decimal)ReadingColumns[i, 2];
                     // 0xFFFF marks a THD or power factor the meter has no value for.
                     object value = (column.Contains("THD") || column.Contains("PowerFactor")) && Convert.ToUInt32(Variables[key]) == 0xFFFF
-                        ? DBNull.Value : Scaled(Variables[key], (decimal)ReadingColumns[i, 2]);
+                        ? DBNull.Value : Scaled(Variables[key], scale);
                     values.Add(new KeyValuePair<string, object>(column, value));
                 }
             }

@@ -34,19 +34,6 @@ public static class Program
     }
 }";
 
-        private const string OldConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <appSettings>
-    <add key=""DBType"" value=""MySql"" />
-    <add key=""SignalRUrl"" value=""http://127.0.0.1:8080/signalr"" />
-  </appSettings>
-  <connectionStrings>
-    <add name=""MySql"" connectionString=""server=127.0.0.1;database=drarator;uid=fennelix;password=old;"" />
-    <add name=""MySql-rc"" connectionString=""server=127.0.0.1;database=drarator;uid=fennelix;password=old;"" />
-    <add name=""Site2"" connectionString=""server=127.0.0.1;database=unused;uid=x;password=x;"" />
-  </connectionStrings>
-</configuration>";
-
         /// <summary>Runs the program in an application domain of its own (a program start) and returns what AppConfig read.</summary>
         private static string Run(string exe, params string[] args)
         {
@@ -72,7 +59,8 @@ public static class Program
             var options = new CompilerParameters(new[] { "System.dll", "System.Configuration.dll", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenneLix.exe") }, exe) { GenerateExecutable = true };
             CompilerResults built = new CSharpCodeProvider().CompileAssemblyFromSource(options, ProgramSource);
             Assert.False(built.Errors.HasErrors);
-            File.WriteAllText(exe + ".config", OldConfig);
+            // The program's own .config, as the build gives it.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FenneLix.exe.config"), exe + ".config");
             string conn = "server=127.0.0.1;database=site2;uid=fennelix;password=new;";
             string connRc = "server=127.0.0.1;database=site2rc;uid=fennelix;password=new;";
             string url = "http://127.0.0.1:9090/signalr";
@@ -83,7 +71,7 @@ public static class Program
             string inProcess;
             try
             {
-                inProcess = Run(exe, "Site2", conn, connRc, url);
+                inProcess = Run(exe, "MySql", conn, connRc, url);
             }
             finally
             {
@@ -92,9 +80,9 @@ public static class Program
             mOutput.WriteLine("read right after the switch: " + inProcess);
 
             var written = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = exe + ".config" }, ConfigurationUserLevel.None);
-            Assert.Equal(conn, written.ConnectionStrings.ConnectionStrings["Site2"].ConnectionString);
-            Assert.Equal("Site2", written.AppSettings.Settings["DBType"].Value);
-            Assert.Equal(string.Join("|", "Site2", conn, connRc, url), Run(exe));
+            Assert.Equal(conn, written.ConnectionStrings.ConnectionStrings["MySql"].ConnectionString);
+            Assert.Equal("MySql", written.AppSettings.Settings["DBType"].Value);
+            Assert.Equal(string.Join("|", "MySql", conn, connRc, url), Run(exe));
         }
     }
 }

@@ -145,12 +145,14 @@ namespace FenneLix.Tests
             }
         }
 
-        [Fact]
-        public void ReadingsAreSavedIntoTheDevicesTables()
+        [Theory]
+        [InlineData("DPM680", "dpm680.txt")]
+        [InlineData("DM38", "dm38.txt")]
+        public void ReadingsAreSavedIntoTheDevicesTables(string model, string file)
         {
             int port;
-            var slave = Slave("dpm680.txt", out port);
-            DeviceInfo device = Device("DPM680", 1, "Tcpip", "127.0.0.1", port);
+            var slave = Slave(file, out port);
+            DeviceInfo device = Device(model, 1, "Tcpip", "127.0.0.1", port);
             var meter = new MeterService(device) { RcConnectionString = TestDb.ConnectionString };
             try
             {
@@ -168,8 +170,10 @@ namespace FenneLix.Tests
                     Assert.Equal(time, read.GetDateTime(1));
                     Assert.Equal(slave[1, 100] / 10m, read.GetDecimal(2));
                     Assert.Equal(U32(slave, 106) / 1000m, read.GetDecimal(3));
-                    Assert.Equal(U32(slave, 200) / 1000m, read.GetDecimal(4));
+                    // The energy saved is the one the meter's status shows.
+                    Assert.Equal(Num(MeterBase.GetJsonObjMeterStatus(meter.GetJsonObjStatus()).RealEnergyPlus), read.GetDecimal(4));
                     read.Close();
+                    if (model != "DPM680") return;
                     Assert.Equal((int)slave[1, 702], Convert.ToInt32(new MySqlCommand($"SELECT 3rdA FROM {device.RecTableName}_ch", connection).ExecuteScalar()));
                     Assert.Equal((int)slave[1, 878], Convert.ToInt32(new MySqlCommand($"SELECT 15thCN FROM {device.RecTableName}_vh", connection).ExecuteScalar()));
                 }

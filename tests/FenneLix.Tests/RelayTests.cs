@@ -4,7 +4,6 @@ using System.IO;
 using System.Threading;
 using FenneLix.Common.Communication;
 using FenneLix.Common.Framework;
-using FenneLix.Common.Util;
 using Xunit;
 
 namespace FenneLix.Tests
@@ -83,6 +82,12 @@ namespace FenneLix.Tests
                 Assert.True(relay.WriteSettings(tcp));
                 Assert.True(relay.WriteSwitchSettings(tcp));
                 AssertWritten(device);
+
+                // A relay that stops answering fails the writes.
+                device.Stop();
+                Assert.False(relay.WriteSettings(tcp));
+                Assert.False(relay.WriteSwitchSettings(tcp));
+                Assert.Equal(DeviceCommStatus.WRITE_FAILURE, relay.ComunicationStatus);
                 relay.CloseConnection(tcp, null, tcp);
             }
             finally
@@ -142,9 +147,10 @@ namespace FenneLix.Tests
 
                 relay.CheckRCRDLimits();
 
-                // Record 3 has month 13: its code becomes 0; the good records keep theirs.
-                Assert.Equal(0, Convert.ToInt32(((CodeMapVariable)relay.EventRecordList[2]["Code"]).VariableCode));
-                Assert.Equal(2, Convert.ToInt32(((CodeMapVariable)relay.EventRecordList[1]["Code"]).VariableCode));
+                // Record 3 has month 13: it shows what code 0 maps to; the good records keep theirs.
+                var events = VoltageProtectionRelayBase.GetJsonObjVoltageRelayEventRecord(relay.GetJsonEventRecordString());
+                Assert.Equal("Empty", events[2].RecordDesc);
+                Assert.Equal("Settings changed", events[1].RecordDesc);
                 tcp.Close();
             }
             finally
