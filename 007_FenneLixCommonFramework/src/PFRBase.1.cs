@@ -125,42 +125,11 @@ namespace FenneLix.Common.Framework
         }
 
         /// <summary>
-        /// The TCP form of RequestAndParseRateStepOnCounter, in the pattern of the on-time read.
+        /// The TCP form of RequestAndParseRateStepOnCounter, the same read as the on-time one.
         /// </summary>
         public virtual bool RequestAndParseRateStepOnCounter(TcpIpHandler tcpip)
         {
-            this.LastExceptionMessageTrace = String.Empty;
-            List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, RequestRecordTypes.RequestRateStepOnCounter.ToString());
-            byte[] readBytesData = new byte[1024];
-
-            foreach (WriteAndParseMessage writeMessage in writeMessages)
-            {
-                try
-                {
-                    System.Threading.Thread.Sleep(30);
-                    byte[] sendBuffer = { 0, 1, 0, 0, 0, 6, 0, 0, 0, 0, 0, 0 };
-                    Array.Copy(writeMessage.BytesData, 0, sendBuffer, 6, 6);
-                    if (!tcpip.SendAndReceiveData(sendBuffer, ref readBytesData))
-                    {
-                        this.LastExceptionMessageTrace = tcpip.FailToReadMessage;
-                        return false;
-                    }
-
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
-                    if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
-                    {
-                        this.mRelayModBusXmlHelper.ParseData(ModelCode, writeMessage.MessageParseType, tcpip.RxData);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    this.ComunicationStatus = DeviceCommStatus.NotComunicated;
-                    this.LastExceptionMessageTrace = ex.Message;
-                    return false;
-                }
-            }
-            this.ComunicationStatus = DeviceCommStatus.Comunicated;
-            return true;
+            return RequestAndParseRateStep(tcpip, RequestRecordTypes.RequestRateStepOnCounter);
         }
     }
 }

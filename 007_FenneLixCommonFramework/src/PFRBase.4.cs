@@ -511,8 +511,14 @@ namespace FenneLix.Common.Framework
 
         public virtual bool RequestAndParseRateStepOnTime(TcpIpHandler tcpip)
         {
+            return RequestAndParseRateStep(tcpip, RequestRecordTypes.RequestRateStepOnTime);
+        }
+
+        /// <summary>The TCP read of the rate-step on-time or on-counter requests.</summary>
+        private bool RequestAndParseRateStep(TcpIpHandler tcpip, RequestRecordTypes requestType)
+        {
             this.LastExceptionMessageTrace = String.Empty;
-            List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, RequestRecordTypes.RequestRateStepOnTime.ToString());
+            List<WriteAndParseMessage> writeMessages = this.mRelayModBusXmlHelper.GetWriteMessages(this.ModelCode, requestType.ToString());
             byte[] readBytesData = new byte[1024];
 
             foreach (WriteAndParseMessage writeMessage in writeMessages)
