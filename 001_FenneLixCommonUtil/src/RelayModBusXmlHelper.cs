@@ -431,13 +431,7 @@ namespace FenneLix.Common.Util
                         // throws NullReferenceException.
                         string toShowDescription = theCodeElement.Element(XML_NODE_DESC).Value;
 
-                        if (variableElement.Attribute(XML_ATTR_STRING_FORMAT) != null && !String.IsNullOrEmpty(variableElement.Attribute(XML_ATTR_STRING_FORMAT).Value))
-                        {
-                            string strFormat = variableElement.Attribute(XML_ATTR_STRING_FORMAT).Value;
-                            codeMapVar.Description = String.Format(strFormat, toShowDescription);
-                        }
-                        else
-                            codeMapVar.Description = toShowDescription;
+                        codeMapVar.Description = toShowDescription;
 
                         if (variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY) != null && Convert.ToBoolean(variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY).Value))
                             codeMapVar.ShowInDetailsOnly = true;
@@ -470,13 +464,7 @@ namespace FenneLix.Common.Util
                         codeMapVar = new CodeMapVariable();
                         codeMapVar.VariableCode = varObj;
 
-                        if (variableElement.Attribute(XML_ATTR_STRING_FORMAT) != null && !String.IsNullOrEmpty(variableElement.Attribute(XML_ATTR_STRING_FORMAT).Value))
-                        {
-                            string strFormat = variableElement.Attribute(XML_ATTR_STRING_FORMAT).Value;
-                            codeMapVar.Description = String.Format(strFormat, toShowDescription);
-                        }
-                        else
-                            codeMapVar.Description = toShowDescription;
+                        codeMapVar.Description = toShowDescription;
 
                         if (variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY) != null && Convert.ToBoolean(variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY).Value))
                             codeMapVar.ShowInDetailsOnly = true;
@@ -501,7 +489,7 @@ namespace FenneLix.Common.Util
                     }
 
                     // This branch also runs after a mapped description was built, so stringFormat
-                    // is applied to that description once more here. Without a map, the raw value
+                    // is applied to that description here. Without a map, the raw value
                     // is formatted, for example "{0} A" with 12 gives "12 A".
                     if (variableElement.Attribute(XML_ATTR_STRING_FORMAT) != null && !String.IsNullOrEmpty(variableElement.Attribute(XML_ATTR_STRING_FORMAT).Value))
                     {
@@ -588,9 +576,10 @@ namespace FenneLix.Common.Util
 
             string description = String.Empty;
 
-            if (valueMapElement.Elements(XML_NODE_VALUE_MAP).Any(a => Convert.ToInt32(new Int32Converter().ConvertFromString(a.Attribute(XML_ATTR_VALUE).Value)) == value))
+            if ((valueMapElement.Attribute(XML_ATTR_IS_BIT) != null && Convert.ToBoolean(valueMapElement.Attribute(XML_ATTR_IS_BIT).Value)) ||
+                valueMapElement.Elements(XML_NODE_VALUE_MAP).Any(a => Convert.ToInt32(new Int32Converter().ConvertFromString(a.Attribute(XML_ATTR_VALUE).Value)) == value))
             {
-                // Bit mode runs only when the whole value also equals some entry's value. Entry
+                // Bit mode runs whatever the whole value is. Entry
                 // values "1" to "4" stand for bits 0 to 3. Example: value 5 lists the entries "1"
                 // and "3", each followed by a space. Other entry values never match in this mode.
                 if(valueMapElement.Attribute(XML_ATTR_IS_BIT) != null && Convert.ToBoolean(valueMapElement.Attribute(XML_ATTR_IS_BIT).Value))
