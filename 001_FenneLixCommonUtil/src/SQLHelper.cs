@@ -367,30 +367,30 @@ namespace FenneLix.Common.Util
                         theString.Replace(SQL_QUOTE,SQL_QUOTE_X2));
                 case TypeCode.Int16:
                     i16 = Convert.ToInt16(input);
-                    if (isValidCustomFormat) return i16.ToString(customFormat);
+                    if (isValidCustomFormat) return i16.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return i16.ToString(mCultureInfo.NumberFormat);
                 case TypeCode.Int32:
                     i32 = Convert.ToInt32(input);
-                    if (isValidCustomFormat) return i32.ToString(customFormat);
+                    if (isValidCustomFormat) return i32.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return i32.ToString(mCultureInfo.NumberFormat);
                 case TypeCode.Int64:
                     i64 = Convert.ToInt64(input);
-                    if (isValidCustomFormat) return i64.ToString(customFormat);
+                    if (isValidCustomFormat) return i64.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return i64.ToString(mCultureInfo.NumberFormat);
                 case TypeCode.Double:
                     db = Convert.ToDouble(input);
-                    if (isValidCustomFormat) return db.ToString(customFormat);
+                    if (isValidCustomFormat) return db.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return db.ToString(mCultureInfo.NumberFormat);
                 case TypeCode.Decimal:
                     dc = Convert.ToDecimal(input);
-                    if (isValidCustomFormat) return dc.ToString(customFormat);
+                    if (isValidCustomFormat) return dc.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return dc.ToString(mCultureInfo.NumberFormat);
                 case TypeCode.DateTime:
                     dt = Convert.ToDateTime(input);
                     if (dt == DateTime.MinValue) return SQL_NULL;
                     return dbType == MyDBType.Oracle ? 
-                        string.Format(ORACLE_DATE_FORMAT, dt.ToString(customFormat))
-                        : string.Format(MSSQL_DATE_FORMAT, dt.ToString(customFormat));
+                        string.Format(ORACLE_DATE_FORMAT, dt.ToString(customFormat, mCultureInfo))
+                        : string.Format(MSSQL_DATE_FORMAT, dt.ToString(customFormat, mCultureInfo));
                 default:
                     return SQL_NULL;
             }

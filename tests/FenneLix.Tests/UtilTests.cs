@@ -133,6 +133,10 @@ namespace FenneLix.Tests
             Assert.Equal("Rate >= 0.25", SQLHelper.buildCriteria("Rate", SqlOperation.MoreThanEqual, (object)0.25m));
             var at = new DateTime(2025, 12, 31, 23, 5, 9, 120);
             Assert.Equal("TimeStamp < CONVERT(DATETIME, '2025-12-31 23:05:09.120', 121)", SQLHelper.buildCriteriaDateTime("TimeStamp", SqlOperation.LessThan, at, MyDBType.SQLServer));
+            // A user culture with another calendar leaves the literal as it is.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("th-TH");
+            try { Assert.Equal("TimeStamp < CONVERT(DATETIME, '2025-12-31 23:05:09.120', 121)", SQLHelper.buildCriteriaDateTime("TimeStamp", SqlOperation.LessThan, at, MyDBType.SQLServer)); }
+            finally { Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-US"); }
             Assert.Equal("TimeStamp > TO_DATE('2025-12-31', 'YYYY-MM-DD HH24:MI:SS')", SQLHelper.buildCriteriaDateTime("TimeStamp", SqlOperation.MoreThan, at, DateTimeFormat.ShortDateTime, MyDBType.Oracle));
             Assert.Equal(MyDBType.Oracle, SQLHelper.DBType);
         }
