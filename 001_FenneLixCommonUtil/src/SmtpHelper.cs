@@ -46,7 +46,14 @@ namespace FenneLix.Common.Util
             {
                 mail.To.Add(new MailAddress(email));
             }
-            client.Send(mail);
+            try
+            {
+                client.Send(mail);
+            }
+            finally
+            {
+                mail.Dispose();
+            }
             client.Dispose();
         }
 
