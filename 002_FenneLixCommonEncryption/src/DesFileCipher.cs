@@ -43,6 +43,7 @@ namespace FenneLix.Common.Encryption
 			
 			decStream.FlushFinalBlock();
 			srcStream.Close ();
+			dstStream.Position = 0L;
 			return (System.IO.Stream)dstStream;
 		}
 		
