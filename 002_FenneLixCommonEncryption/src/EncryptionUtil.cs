@@ -69,9 +69,9 @@ namespace FenneLix.Common.Encryption
 			FileStream fsread = new FileStream (sInputFilename, FileMode.Open, FileAccess.Read);
 			ICryptoTransform desdecrypt = DESProvider.CreateDecryptor ();
 			CryptoStream cryptostreamDecr = new CryptoStream (fsread, desdecrypt, CryptoStreamMode.Read);
-			StreamWriter sw = new StreamWriter (sOutputFilename);
+			Stream sw = new FileStream (sOutputFilename, FileMode.Create, FileAccess.Write);
 			
-			sw.Write (new StreamReader (cryptostreamDecr).ReadToEnd ());
+			cryptostreamDecr.CopyTo (sw);
 			sw.Flush ();
 			sw.Close ();
 			fsread.Close ();
@@ -135,7 +135,7 @@ namespace FenneLix.Common.Encryption
 
 				for (i = 0; i < byteText.Length; i++) {
 					int byteVal = System.Convert.ToInt16 (byteText [i]) + offSet;
-					byteTextResult [i] = System.Convert.ToByte (byteVal);
+					byteTextResult [i] = System.Convert.ToByte (byteVal & 0x7F);
 				}
 
 				char[] charText = asciiEncoding.GetChars (byteTextResult);
@@ -166,7 +166,7 @@ namespace FenneLix.Common.Encryption
 
 			for (int i = 2; i < byteEncrypted.Length; i++) {
 				int byteVal = System.Convert.ToInt16 (byteEncrypted [i]) - offSetDecrypt;
-				byteDecryted [i - 2] = System.Convert.ToByte (byteVal);
+				byteDecryted [i - 2] = System.Convert.ToByte (byteVal & 0x7F);
 			}
 
 			char[] charDecrypted = asciiEncoding.GetChars (byteDecryted);

@@ -160,6 +160,9 @@ namespace FenneLix.Tests
             Assert.NotEqual("Passw0rd", hidden.Substring(2));
             Assert.Equal("Passw0rd", EncryptionUtil.CypherText(false, hidden));
             Assert.ThrowsAny<Exception>(() => EncryptionUtil.CypherText(false, "ab"));
+            // Characters near the top of ASCII come back whatever offset the hint carries.
+            for (int n = 0; n < 10; n++)
+                Assert.Equal("pa~ss{z}", EncryptionUtil.CypherText(false, EncryptionUtil.CypherText(true, "pa~ss{z}")));
         }
 
         [Fact]
