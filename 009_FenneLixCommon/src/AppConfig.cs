@@ -113,11 +113,12 @@ namespace FenneLix.Common
             }
             catch
             {
-
+                throw;
             }
 
-            // Refreshing makes later reads of the connection strings load the file again.
+            // Refreshing makes later reads of the connection strings and app settings load the file again.
             ConfigurationManager.RefreshSection("connectionStrings");
+            ConfigurationManager.RefreshSection("appSettings");
         }
 
         private static string QuoteArgument(string value)
