@@ -21,14 +21,13 @@ namespace FenneLix.Common.Controls
         {
             get
             {
-                if (String.IsNullOrEmpty(this.cboGateway.SelectedText)) return string.Empty;
-                else return this.cboGateway.SelectedText;
+                if (String.IsNullOrEmpty(this.cboGateway.Text)) return string.Empty;
+                else return this.cboGateway.Text;
             }
             set
             {
-                // Writes the editor's selected text, not the value member, so it does not pick a
-                // list item by name.
-                cboGateway.SelectedText = value;
+                // Picks the list item that shows this name; a name that no item shows clears the choice.
+                cboGateway.EditValue = cboGateway.Properties.GetKeyValueByDisplayText(value);
             }
         }
 
