@@ -271,7 +271,7 @@ namespace FenneLix.Diagram.Shapes
             base.SaveTo(writer, context);
 
             writer.Write(this.DeviceId);
-            writer.Write(this.DeviceDesc);
+            writer.Write(this.DeviceDesc ?? String.Empty);
             writer.Write(this.DeviceName);
             writer.Write(this.DeviceModelType ?? String.Empty);
             writer.Write(this.Value1Visible);

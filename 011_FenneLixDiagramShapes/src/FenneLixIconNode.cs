@@ -124,7 +124,7 @@ namespace FenneLix.Diagram.Shapes
             Bitmap bitmap = new Bitmap(1, 1);
             IGraphics graph = new GdiGraphics(Graphics.FromImage(bitmap));
             base.Parent.MeasureUnit.ApplyTo(graph);
-            var rect = new System.Drawing.Rectangle(0, 0, this.MyImage.Width, this.MyImage.Height);
+            var rect = this.MyImage == null ? System.Drawing.Rectangle.Empty : new System.Drawing.Rectangle(0, 0, this.MyImage.Width, this.MyImage.Height);
             MindFusion.Utilities.DeviceToDoc(graph, rect);
             graph.Dispose();
             bitmap.Dispose();
@@ -158,7 +158,7 @@ namespace FenneLix.Diagram.Shapes
             base.SaveTo(writer, context);
 
             writer.Write(this.DeviceId);
-            writer.Write(this.DeviceDesc);
+            writer.Write(this.DeviceDesc ?? string.Empty);
             writer.Write(this.DeviceName);
 
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(MindFusion.Drawing.Pen));

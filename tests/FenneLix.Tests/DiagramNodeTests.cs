@@ -36,7 +36,8 @@ namespace FenneLix.Tests
             var icon = new FenneLixIconNode(diagram) { DeviceId = "d2", DeviceDesc = "Capacitor bank", DeviceName = "Bank 1" };
             var connector = new FenneLixConnectorNode(diagram) { DrawingId = "g1", Title = "Gateway", MyImage = new Bitmap(40, 20) };
             var text = new FenneLixTextNode(diagram) { Text = "Level 1\nnorth", TextFont = new Font("Arial", 12f, FontStyle.Italic) };
-            foreach (var node in new CompositeNode[] { device, icon, connector, text })
+            var bare = new FenneLixIconNode(diagram) { DeviceId = "d3", DeviceName = "Bank 2" };
+            foreach (var node in new CompositeNode[] { device, icon, connector, text, bare })
                 diagram.Nodes.Add(node);
             string file = Path.GetTempFileName();
             diagram.SaveToFile(file);
@@ -53,6 +54,10 @@ namespace FenneLix.Tests
             Assert.Equal(new RectangleF(5, 5, 50, 28), d.Bounds);
             var i = (FenneLixIconNode)loaded.Nodes[1];
             Assert.Equal(new[] { "d2", "Capacitor bank", "Bank 1" }, new[] { i.DeviceId, i.DeviceDesc, i.DeviceName });
+            // The image is not saved: a loaded icon still sizes itself to its caption.
+            i.ReSize();
+            Assert.Equal(20 + diagram.MeasureString("Bank 1", i.mDeviceName.Font, int.MaxValue, i.mDeviceName.TextFormat).Height, i.Bounds.Height);
+            Assert.Equal(string.Empty, ((FenneLixIconNode)loaded.Nodes[4]).DeviceDesc);
             var c = (FenneLixConnectorNode)loaded.Nodes[2];
             Assert.Equal(new[] { "g1", "Gateway" }, new[] { c.DrawingId, c.Title });
             Assert.Equal(new Size(40, 20), c.MyImage.Size);
