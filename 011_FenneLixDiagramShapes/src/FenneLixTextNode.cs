@@ -29,7 +29,7 @@ namespace FenneLix.Diagram.Shapes
                       <GridPanel.Rows>
                         <GridRow />
                       </GridPanel.Rows>
-                      <Edit Name=""MyText"" Font=""Arial, 9pt"" AcceptsReturn=""true"" Pen=""Transparent"" Brush=""Transparent"" HideSelection=""True"" TextWrapping=""Word"" GridColumn=""1""/>
+                      <Edit Name=""MyText"" Font=""Arial, 9pt"" AcceptsReturn=""true"" Pen=""Transparent"" Brush=""Transparent"" HideSelection=""True"" TextWrapping=""Word"" GridColumn=""0""/>
                   </GridPanel>
                 </Border>
               </SimplePanel>";
