@@ -549,11 +549,14 @@ namespace FenneLix.Meter.DPM680.Win
         }
 
         /// <summary>
-        /// Throws if the control was never created through MyControl.
+        /// Does nothing if the control was never created through MyControl.
         /// </summary>
         public void Dispose()
         {
-            mUcDpm680.Dispose();
+            if (mUcDpm680 != null)
+            {
+                mUcDpm680.Dispose();
+            }
         }
     }
 }
