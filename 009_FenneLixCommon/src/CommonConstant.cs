@@ -811,9 +811,9 @@ namespace FenneLix.Common
         /// <summary>
         /// Returns the alert settings linked to one device. Although this is a left join, the WHERE
         /// on B.DeviceID drops settings with no matching device row, because NULL never equals the
-        /// quoted {0}. The text matches the MySQL form below, and both name the drarator schema.
+        /// quoted {0}. This SQL Server form reads dbo tables where the MySQL form below reads drarator.
         /// </summary>
-        public const string GET_SENSOR_TEMP_SETTING_SQL = "select A.ParamSettingGUID, A.ParameterValueMember, A.CheckType, A.Value1, B.DeviceID from drarator.paramalertsetting A left join drarator.paramalertdevices B on A.ParamSettingGUID = B.ParamSettingGUID where B.DeviceID = '{0}'";
+        public const string GET_SENSOR_TEMP_SETTING_SQL = "select A.ParamSettingGUID, A.ParameterValueMember, A.CheckType, A.Value1, B.DeviceID from dbo.paramalertsetting A left join dbo.paramalertdevices B on A.ParamSettingGUID = B.ParamSettingGUID where B.DeviceID = '{0}'";
         public const string GET_SENSOR_TEMP_SETTING_MYSQL = "select A.ParamSettingGUID, A.ParameterValueMember, A.CheckType, A.Value1, B.DeviceID from drarator.paramalertsetting A left join drarator.paramalertdevices B on A.ParamSettingGUID = B.ParamSettingGUID where B.DeviceID = '{0}'";
 
         /// <summary>

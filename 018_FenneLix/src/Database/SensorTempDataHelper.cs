@@ -143,9 +143,9 @@ namespace FenneLix.Database
                 }
                 else
                 {
-                    // This branch uses the same drarator-qualified names as the MySQL one, so the
-                    // SQL Server database must expose that schema.
-                    _sql = "select A.ParamSettingGUID, A.ParameterValueMember, A.CheckType, A.Value1, B.DeviceID from drarator.paramalertsetting A left join drarator.paramalertdevices B on A.ParamSettingGUID = B.ParamSettingGUID where B.DeviceID = @deviceID";
+                    // This branch reads the dbo schema, as the other SQL Server query does, while
+                    // the MySQL one reads drarator.
+                    _sql = "select A.ParamSettingGUID, A.ParameterValueMember, A.CheckType, A.Value1, B.DeviceID from dbo.paramalertsetting A left join dbo.paramalertdevices B on A.ParamSettingGUID = B.ParamSettingGUID where B.DeviceID = @deviceID";
 
                     SqlDataAdapter sqlAdapter = new SqlDataAdapter(_sql, conn as SqlConnection);
                     sqlAdapter.SelectCommand.Parameters.AddWithValue("@deviceID", deviceID ?? string.Empty);
