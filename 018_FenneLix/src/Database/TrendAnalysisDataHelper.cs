@@ -69,9 +69,10 @@ namespace FenneLix.Database
                 }
                 else
                 {
-                    // Same text as the MySQL branch. Both servers are given the identical
-                    // lead()/DAY()/HOUR() expression.
-                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)) as AvgPF FROM {1} WHERE (DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4}) OR (DAY(TimeStamp) = {2} + 1 AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} AND HOUR(TimeStamp) = 0 AND MINUTE(TimeStamp) = 0)", deviceName, rcTablename, dayViewDateTime.Date.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                    // Same text as the MySQL branch, except that the hour and minute are read
+                    // with DATEPART and NULLIF turns a zero change into a null AvgPF, as MySQL
+                    // gives it, instead of a divide-by-zero error.
+                    sql = string.Format(@"SELECT TimeStamp, RealEnergyPos, lead(RealEnergyPos, 1) over (order by TimeStamp) next_kwh, ReactiveEnergyPos, lead(ReactiveEnergyPos, 1) over(order by Timestamp) next_kvarh, @deviceName As DeviceName, (lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos) / NULLIF(SQRT(POWER(lead(RealEnergyPos, 1) over(order by TimeStamp) - RealEnergyPos, 2) + POWER(lead(ReactiveEnergyPos, 1) over(order by Timestamp) - ReactiveEnergyPos, 2)), 0) as AvgPF FROM {1} WHERE (DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4}) OR (DAY(TimeStamp) = {2} + 1 AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} AND DATEPART(hour, TimeStamp) = 0 AND DATEPART(minute, TimeStamp) = 0)", deviceName, rcTablename, dayViewDateTime.Date.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
 
                     // Select
                     da = new SqlDataAdapter(sql, cnMeter as SqlConnection);
@@ -139,7 +140,7 @@ namespace FenneLix.Database
                     // Converting with style 106 and back to datetime strips the time, so each
                     // group is one calendar day. AvgPF here is per day, from that day's MAX minus
                     // MIN of each energy counter.
-                    sql = string.Format(@"SELECT Convert(datetime, Convert(nvarchar, TimeStamp, 106), 106) as TimeStamp,  MAX(RealEnergyPos) as RealEnergyPos, lag(MAX(RealEnergyPos), 1) over (order by TimeStamp) previous_rec_kwh, MAX(ReactiveEnergyPos), lag(MAX(ReactiveEnergyPos), 1) over(order by Timestamp) previous_rec_kvarh, @deviceName AS DeviceName, (MAX(RealEnergyPos) - MIN(RealEnergyPos)) / SQRT(POWER((MAX(RealEnergyPos) - MIN(RealEnergyPos)), 2) + POWER((MAX(ReactiveEnergyPos) - MIN(ReactiveEnergyPos)), 2)) as AvgPF  FROM {1} WHERE DATEPART(month, TimeStamp) = {2} AND DATEPART(year, TimeStamp) = {3} GROUP BY Convert(datetime, Convert(nvarchar, TimeStamp, 106), 106)", deviceName, rcTablename, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                    sql = string.Format(@"SELECT Convert(datetime, Convert(nvarchar, TimeStamp, 106), 106) as TimeStamp,  MAX(RealEnergyPos) as RealEnergyPos, lag(MAX(RealEnergyPos), 1) over (order by TimeStamp) previous_rec_kwh, MAX(ReactiveEnergyPos), lag(MAX(ReactiveEnergyPos), 1) over(order by Timestamp) previous_rec_kvarh, @deviceName AS DeviceName, (MAX(RealEnergyPos) - MIN(RealEnergyPos)) / NULLIF(SQRT(POWER((MAX(RealEnergyPos) - MIN(RealEnergyPos)), 2) + POWER((MAX(ReactiveEnergyPos) - MIN(ReactiveEnergyPos)), 2)), 0) as AvgPF  FROM {1} WHERE DATEPART(month, TimeStamp) = {2} AND DATEPART(year, TimeStamp) = {3} GROUP BY Convert(datetime, Convert(nvarchar, TimeStamp, 106), 106)", deviceName, rcTablename, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
 
                     // Select
                     da = new SqlDataAdapter(sql, cnMeter as SqlConnection);
@@ -162,7 +163,7 @@ namespace FenneLix.Database
                     }
                     else
                     {
-                        sql = string.Format(@"SELECT TimeStamp, Min(RealEnergyPos), Max(RealEnergyPos), Min(ReactiveEnergyPos), Max(ReactiveEnergyPos), @deviceName As DeviceName, (Max(RealEnergyPos) - Min(RealEnergyPos)) / SQRT(POWER(Max(RealEnergyPos) - Min(RealEnergyPos), 2) + POWER(Max(ReactiveEnergyPos) - Min(ReactiveEnergyPos), 2)) as AvgPF FROM {1} WHERE DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} GROUP BY DAY(TimeStamp), MONTH(TimeStamp), YEAR(TimeStamp)", deviceName, rcTablename, DateTime.Now.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                        sql = string.Format(@"SELECT MIN(TimeStamp) AS TimeStamp, Min(RealEnergyPos), Max(RealEnergyPos), Min(ReactiveEnergyPos), Max(ReactiveEnergyPos), @deviceName As DeviceName, (Max(RealEnergyPos) - Min(RealEnergyPos)) / NULLIF(SQRT(POWER(Max(RealEnergyPos) - Min(RealEnergyPos), 2) + POWER(Max(ReactiveEnergyPos) - Min(ReactiveEnergyPos), 2)), 0) as AvgPF FROM {1} WHERE DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} GROUP BY DAY(TimeStamp), MONTH(TimeStamp), YEAR(TimeStamp)", deviceName, rcTablename, DateTime.Now.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
                     }
 
                     cmdSelect.CommandText = sql;
@@ -261,7 +262,7 @@ namespace FenneLix.Database
                     // also the TimeStamp returned.
                     sql =
                         string.Format(
-              @"SELECT Convert(Datetime, '01 ' + LEFT(DATENAME(MONTH, TimeStamp), 3) + ' ' + Convert(varchar, YEAR(TimeStamp)), 106) as TimeStamp, MAX(RealEnergyPos) as RealEnergyPos, lag(MAX(RealEnergyPos), 1) over (order by TimeStamp) previous_rec_kwh, MAX(ReactiveEnergyPos), lag(MAX(ReactiveEnergyPos), 1) over(order by Timestamp) previous_rec_kvarh, @deviceName AS DeviceName, (MAX(RealEnergyPos) - MIN(RealEnergyPos)) / SQRT(POWER((MAX(RealEnergyPos) - MIN(RealEnergyPos)), 2) + POWER((MAX(ReactiveEnergyPos) - MIN(ReactiveEnergyPos)), 2)) as AvgPF FROM {1} WHERE DATEPART(year, TimeStamp) = {2} GROUP BY Convert(Datetime, '01 ' + LEFT(DATENAME(MONTH, TimeStamp), 3) + ' ' + Convert(varchar, YEAR(TimeStamp)), 106)", deviceName, rcTablename, dayViewDateTime.Date.Year);
+              @"SELECT Convert(Datetime, '01 ' + LEFT(DATENAME(MONTH, TimeStamp), 3) + ' ' + Convert(varchar, YEAR(TimeStamp)), 106) as TimeStamp, MAX(RealEnergyPos) as RealEnergyPos, lag(MAX(RealEnergyPos), 1) over (order by TimeStamp) previous_rec_kwh, MAX(ReactiveEnergyPos), lag(MAX(ReactiveEnergyPos), 1) over(order by Timestamp) previous_rec_kvarh, @deviceName AS DeviceName, (MAX(RealEnergyPos) - MIN(RealEnergyPos)) / NULLIF(SQRT(POWER((MAX(RealEnergyPos) - MIN(RealEnergyPos)), 2) + POWER((MAX(ReactiveEnergyPos) - MIN(ReactiveEnergyPos)), 2)), 0) as AvgPF FROM {1} WHERE DATEPART(year, TimeStamp) = {2} GROUP BY Convert(Datetime, '01 ' + LEFT(DATENAME(MONTH, TimeStamp), 3) + ' ' + Convert(varchar, YEAR(TimeStamp)), 106)", deviceName, rcTablename, dayViewDateTime.Date.Year);
 
                     // Select
                     da = new SqlDataAdapter(sql, cnMeter as SqlConnection);
@@ -283,7 +284,7 @@ namespace FenneLix.Database
                     }
                     else
                     {
-                        sql = string.Format(@"SELECT TimeStamp, Min(RealEnergyPos), Max(RealEnergyPos), Min(ReactiveEnergyPos), Max(ReactiveEnergyPos), @deviceName As DeviceName, (Max(RealEnergyPos) - Min(RealEnergyPos)) / SQRT(POWER(Max(RealEnergyPos) - Min(RealEnergyPos), 2) + POWER(Max(ReactiveEnergyPos) - Min(ReactiveEnergyPos), 2)) as AvgPF FROM {1} WHERE DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} GROUP BY DAY(TimeStamp), MONTH(TimeStamp), YEAR(TimeStamp)", deviceName, rcTablename, DateTime.Now.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
+                        sql = string.Format(@"SELECT MIN(TimeStamp) AS TimeStamp, Min(RealEnergyPos), Max(RealEnergyPos), Min(ReactiveEnergyPos), Max(ReactiveEnergyPos), @deviceName As DeviceName, (Max(RealEnergyPos) - Min(RealEnergyPos)) / NULLIF(SQRT(POWER(Max(RealEnergyPos) - Min(RealEnergyPos), 2) + POWER(Max(ReactiveEnergyPos) - Min(ReactiveEnergyPos), 2)), 0) as AvgPF FROM {1} WHERE DAY(TimeStamp) = {2} AND MONTH(TimeStamp) = {3} AND YEAR(TimeStamp) = {4} GROUP BY DAY(TimeStamp), MONTH(TimeStamp), YEAR(TimeStamp)", deviceName, rcTablename, DateTime.Now.Day, dayViewDateTime.Date.Month, dayViewDateTime.Date.Year);
                     }
 
                     cmdSelect.CommandText = sql;
@@ -942,13 +943,13 @@ namespace FenneLix.Database
                 {
                     // A single summed row over the inclusive day range. With no readings in range
                     // the sum is null rather than 0.
-                    sql = string.Format("SELECT @deviceName as DeviceName, sum(LastRealEnergy) as LastRealEnergy FROM {1} WHERE DATE(TimeStamp) >= '{2}' AND DATE(TimeStamp) <= '{3}' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.ToString("yyyy-MM-dd"));
+                    sql = string.Format("SELECT @deviceName as DeviceName, sum(LastRealEnergy) as LastRealEnergy FROM {1} WHERE DATE(TimeStamp) >= '{2}' AND DATE(TimeStamp) <= '{3}'", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.ToString("yyyy-MM-dd"));
 
                     da = new MySqlDataAdapter(sql, cnMeter as MySqlConnection);
                 }
                 else
                 {
-                    sql = string.Format(@"SELECT @deviceName as DeviceName, sum(LastRealEnergy) as LastRealEnergy FROM {1} WHERE Convert(DATE,TimeStamp) >= '{2}' AND Convert(DATE,TimeStamp) <= '{3}' ORDER BY Id ASC", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.ToString("yyyy-MM-dd"));
+                    sql = string.Format(@"SELECT @deviceName as DeviceName, sum(LastRealEnergy) as LastRealEnergy FROM {1} WHERE Convert(DATE,TimeStamp) >= '{2}' AND Convert(DATE,TimeStamp) <= '{3}'", deviceName, rcTablename, dtFrom.ToString("yyyy-MM-dd"), dtTo.ToString("yyyy-MM-dd"));
 
                     da = new SqlDataAdapter(sql, cnMeter as SqlConnection);
                 }
