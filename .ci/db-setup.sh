@@ -3,7 +3,7 @@
 # Usage: .ci/db-setup.sh DATADIR PORT
 # Makes DATADIR with mariadb-install-db, starts mariadbd on 127.0.0.1:PORT (socket DATADIR/sock, pid
 # DATADIR/mariadbd.pid, log DATADIR/mariadbd.log), waits for it, creates user fennelix/fennelix with rights on drarator, and loads
-# 018_FenneLix/sql/drarator.sql and sample-site.sql.
+# sql/drarator.sql and sample-site.sql.
 # Tests then reach it with FENNELIX_TEST_DB="server=127.0.0.1;port=PORT;database=drarator;uid=fennelix;password=fennelix;"
 set -e
 DIR=${1:?datadir}
@@ -35,6 +35,6 @@ GRANT ALL ON drarator.* TO 'fennelix'@'localhost';
 GRANT ALL ON drarator.* TO 'fennelix'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
-mariadb -S "$DIR/sock" -u root < "$ROOT/018_FenneLix/sql/drarator.sql"
-mariadb -S "$DIR/sock" -u root < "$ROOT/018_FenneLix/sql/sample-site.sql"
+mariadb -S "$DIR/sock" -u root < "$ROOT/sql/drarator.sql"
+mariadb -S "$DIR/sock" -u root < "$ROOT/sql/sample-site.sql"
 echo "MariaDB on 127.0.0.1:$PORT (pid $(cat "$DIR/mariadbd.pid")), database drarator loaded"

@@ -1,4 +1,4 @@
-// Stand-in for ConfigTool.exe, the helper FenneLix.Common.AppConfig.UpdateDBConnectionSettings (009 AppConfig.cs)
+// Stand-in for ConfigTool.exe, the helper FenneLix.Common.AppConfig.UpdateDBConnectionSettings (Common/AppConfig.cs)
 // starts elevated to switch the program's database: it writes the connection strings <dbType> and <dbType>-rc,
 // appSettings DBType and SignalRUrl into the .config of the program named by the first argument.
 //   ConfigTool.exe <program exe path> <dbType> <connection string> <rc connection string> <SignalR URL>

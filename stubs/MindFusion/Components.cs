@@ -1,5 +1,5 @@
 // Stands in for MindFusion.Diagramming (its MindFusion.Diagramming.Components part): the parts of a
-// composite node that 011_FenneLixDiagramShapes builds from XML, laid out and drawn plainly.
+// composite node that Diagram/Shapes builds from XML, laid out and drawn plainly.
 // Layout works in pixels; sizes given in the XML are in the diagram's measure unit and are scaled.
 using System;
 using System.Collections.Generic;

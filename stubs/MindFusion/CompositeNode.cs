@@ -1,5 +1,5 @@
 // Stands in for MindFusion.Diagramming (its CompositeNode): a node made of components, which the
-// nodes of 011_FenneLixDiagramShapes derive from.
+// nodes of Diagram/Shapes derive from.
 using System;
 using System.Drawing;
 using System.IO;

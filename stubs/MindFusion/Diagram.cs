@@ -1,5 +1,5 @@
 // Stands in for MindFusion.Diagramming (its Diagram and PersistContext): holds the nodes of
-// 011_FenneLixDiagramShapes, measures text in its unit, and saves and loads the nodes to a file
+// Diagram/Shapes, measures text in its unit, and saves and loads the nodes to a file
 // through each node's SaveTo/LoadFrom.
 using System;
 using System.Collections.ObjectModel;

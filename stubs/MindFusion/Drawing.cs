@@ -1,5 +1,5 @@
 // Stands in for MindFusion.Diagramming (its MindFusion.Drawing part): the pen, brush and graphics
-// wrapper that 011_FenneLixDiagramShapes uses, with the string converters its SaveTo/LoadFrom call.
+// wrapper that Diagram/Shapes uses, with the string converters its SaveTo/LoadFrom call.
 using System;
 using System.ComponentModel;
 using System.Globalization;

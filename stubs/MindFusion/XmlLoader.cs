@@ -1,5 +1,5 @@
 // Stands in for MindFusion.Diagramming (its XmlLoader): builds a composite node's component tree from
-// the XML layouts in 011_FenneLixDiagramShapes, so that FindComponent finds the named parts.
+// the XML layouts in Diagram/Shapes, so that FindComponent finds the named parts.
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stands in for DevExpress XPO: the mapping attributes that the 017 persistent classes carry.
+// Stands in for DevExpress XPO: the mapping attributes that the Database/DraraTor persistent classes carry.
 using System;
 
 namespace DevExpress.Xpo

@@ -1,4 +1,4 @@
-// Stands in for DevExpress XPO: XPLiteObject, the base of the 017 persistent classes (no OID or lock column;
+// Stands in for DevExpress XPO: XPLiteObject, the base of the Database/DraraTor persistent classes (no OID or lock column;
 // the key is a member marked [Key] that the caller assigns).
 using System.Collections.Generic;
 using System.Reflection;

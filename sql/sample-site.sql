@@ -1,6 +1,6 @@
 -- A small sample site for drarator.sql: one direct TCP/IP comm method on 127.0.0.1 and one device per
 -- meter model, each on its own port (5021/5022/5023, where a Modbus device stand-in can listen).
--- Load after the schema: mariadb -u root < 018_FenneLix/sql/sample-site.sql
+-- Load after the schema: mariadb -u root < sql/sample-site.sql
 USE drarator;
 
 INSERT IGNORE INTO `sysnodehierarchy` (`NodeGUID`, `ParentNodeGUID`, `NodeName`, `NodeType`, `NodeDesc`, `NodePath`, `SysFlag`, `NodePathName`, `REC_CREATOR`, `REC_CREDATE`) VALUES

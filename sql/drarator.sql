@@ -1,7 +1,7 @@
 -- Schema of the FenneLix site database `drarator` (MySQL / MariaDB), as the XPO classes in
--- 017_FenneLixDatabaseDraraTor map it: table = class name in lower case, column = property name,
+-- Database/DraraTor map it: table = class name in lower case, column = property name,
 -- a reference column holds the referenced object's key. Re-running it keeps existing rows.
--- Load: mariadb -u root < 018_FenneLix/sql/drarator.sql
+-- Load: mariadb -u root < sql/drarator.sql
 
 CREATE DATABASE IF NOT EXISTS drarator CHARACTER SET utf8mb4;
 USE drarator;
