@@ -44,7 +44,7 @@ namespace FenneLix.Common.Encryption
 			decStream.FlushFinalBlock();
 			srcStream.Close ();
 			dstStream.Position = 0L;
-			return (System.IO.Stream)dstStream;
+			return dstStream;
 		}
 		
 		

@@ -1506,9 +1506,9 @@ namespace FenneLix.Common.Framework
                 // shows as "1,000,012.490" in an en-US culture. Bits 3, 1 and 4 do the same below
                 // for negative real, positive reactive and negative reactive energy.
                 if (ByteDataHelper.GetBit(flagEnergy, 0))
-                    obj.RealEnergyPlus = Convert.ToDouble(tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.RealEnergyPlus = (tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
                 else
-                    obj.RealEnergyPlus = Convert.ToDouble(tempValue).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.RealEnergyPlus = tempValue.ToString("N03", CultureInfo.CurrentCulture);
             }
 
             if (Variables.ContainsKey(VARIABLES_REAL_ENERGY_MINUS))
@@ -1516,25 +1516,25 @@ namespace FenneLix.Common.Framework
                 tempValue = Convert.ToDouble(Variables[VARIABLES_REAL_ENERGY_MINUS]);
 
                 if (ByteDataHelper.GetBit(flagEnergy, 3))
-                    obj.RealEnergyMinus = Convert.ToDouble(tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.RealEnergyMinus = (tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
                 else
-                    obj.RealEnergyMinus = Convert.ToDouble(tempValue).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.RealEnergyMinus = tempValue.ToString("N03", CultureInfo.CurrentCulture);
             }
             if (Variables.ContainsKey(VARIABLES_REACTIVE_ENERGY_PLUS))
             {
                 tempValue = Convert.ToDouble(Variables[VARIABLES_REACTIVE_ENERGY_PLUS]);
                 if (ByteDataHelper.GetBit(flagEnergy, 1))
-                    obj.ReactiveEnergyPlus = Convert.ToDouble(tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.ReactiveEnergyPlus = (tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
                 else
-                    obj.ReactiveEnergyPlus = Convert.ToDouble(tempValue).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.ReactiveEnergyPlus = tempValue.ToString("N03", CultureInfo.CurrentCulture);
             }
             if (Variables.ContainsKey(VARIABLES_REACTIVE_ENERGY_MINUS))
             {
                 tempValue = Convert.ToDouble(Variables[VARIABLES_REACTIVE_ENERGY_MINUS]);
                 if (ByteDataHelper.GetBit(flagEnergy, 4))
-                    obj.ReactiveEnergyMinus = Convert.ToDouble(tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.ReactiveEnergyMinus = (tempValue + 999999.99).ToString("N03", CultureInfo.CurrentCulture);
                 else
-                    obj.ReactiveEnergyMinus = Convert.ToDouble(tempValue).ToString("N03", CultureInfo.CurrentCulture);
+                    obj.ReactiveEnergyMinus = tempValue.ToString("N03", CultureInfo.CurrentCulture);
             }
 
             if (Variables.ContainsKey(VARIABLES_REACTIVE_POWER_DEMAND))//Divide 0.01 and Sign

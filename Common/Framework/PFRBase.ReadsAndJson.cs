@@ -354,7 +354,7 @@ namespace FenneLix.Common.Framework
             // The read timeout is raised by 500 only for alarm records. Every exit path below puts
             // back the saved value, and any new return must do the same, or later requests on this
             // handler keep the longer timeout.
-            tcpip.ReadTimeOut = Convert.ToInt16(originTTMReadTimeOut + Convert.ToInt16(500));
+            tcpip.ReadTimeOut = Convert.ToInt16(originTTMReadTimeOut + 500);
 
             foreach (WriteAndParseMessage writeMessage in writeMessages)
             {

@@ -399,7 +399,7 @@ namespace FenneLix.Common.Util
                     // looked up as "2.5".
                     if (variableElement.Attribute(XML_ATTR_DEVIDE_VALUE_BY) != null && !String.IsNullOrEmpty(variableElement.Attribute(XML_ATTR_DEVIDE_VALUE_BY).Value))
                     {
-                        varObj = Convert.ToDouble(Convert.ToDouble(varObj) / Convert.ToDouble(variableElement.Attribute(XML_ATTR_DEVIDE_VALUE_BY).Value));
+                        varObj = Convert.ToDouble(varObj) / Convert.ToDouble(variableElement.Attribute(XML_ATTR_DEVIDE_VALUE_BY).Value);
                     }
 
                     CodeMapVariable codeMapVar = new CodeMapVariable();
@@ -547,7 +547,7 @@ namespace FenneLix.Common.Util
                 year = (byte)(DateTime.Now.Year - 2000);
             }
 
-            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_YEAR)) Variables.Add(VARIABLES_TIME_CURRENT_YEAR, (byte)year); else Variables[VARIABLES_TIME_CURRENT_YEAR] = (byte)year;
+            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_YEAR)) Variables.Add(VARIABLES_TIME_CURRENT_YEAR, year); else Variables[VARIABLES_TIME_CURRENT_YEAR] = year;
             if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_MONTH)) Variables.Add(VARIABLES_TIME_CURRENT_MONTH, (byte)DateTime.Now.Month); else Variables[VARIABLES_TIME_CURRENT_MONTH] = (byte)DateTime.Now.Month;
             if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_DAY)) Variables.Add(VARIABLES_TIME_CURRENT_DAY, (byte)DateTime.Now.Day); else Variables[VARIABLES_TIME_CURRENT_DAY] = (byte)DateTime.Now.Day;
             if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_HOUR)) Variables.Add(VARIABLES_TIME_CURRENT_HOUR, (byte)DateTime.Now.Hour); else Variables[VARIABLES_TIME_CURRENT_HOUR] = (byte)DateTime.Now.Hour;
@@ -560,8 +560,8 @@ namespace FenneLix.Common.Util
             // bits. Example: 42.317 s gives 42317, which SplitInt divides into the two byte
             // variables.
             ByteDataHelper.SplitInt((uint)DateTime.Now.Second * 1000 + (uint)DateTime.Now.Millisecond, ref highByte, ref lowByte);
-            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE)) Variables.Add(VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE, (byte)highByte); else Variables[VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE] = (byte)highByte;
-            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE)) Variables.Add(VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE, (byte)lowByte); else Variables[VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE] = (byte)lowByte;
+            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE)) Variables.Add(VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE, highByte); else Variables[VARIABLES_TIME_CURRENT_SECONDS_HIGHBYTE] = highByte;
+            if (!Variables.ContainsKey(VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE)) Variables.Add(VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE, lowByte); else Variables[VARIABLES_TIME_CURRENT_SECONDS_LOWBYTE] = lowByte;
         }
 
         /// <summary>

@@ -286,13 +286,13 @@ namespace FenneLix.Common.Util
             switch (format)
             {
                  case DateTimeFormat.LongDateTime:
-                     sb.Append(toSQLValue((object)value, DATE_FORMAT_LONG, dbType));
+                     sb.Append(toSQLValue(value, DATE_FORMAT_LONG, dbType));
                     break;
                  case DateTimeFormat.ShortDateTime:
-                    sb.Append(toSQLValue((object)value, DATE_FORMAT_SHORT, dbType));
+                    sb.Append(toSQLValue(value, DATE_FORMAT_SHORT, dbType));
                     break;
                 case DateTimeFormat.Time:
-                    sb.Append(toSQLValue((object)value, TIME_FORMAT, dbType));
+                    sb.Append(toSQLValue(value, TIME_FORMAT, dbType));
                     break;
             }
             _myDBType = oldDBType;

@@ -300,21 +300,19 @@ namespace FenneLix.Meter.DPM680.Win
             theJsonObj.ComStatus = mJsonStatus.ComStatus;
             if (theValueMembers.Any())
             {
-                // The value is cast to object so string.Format takes it as a single argument, not
-                // as a params array.
-                theJsonObj.Value1 = string.Format(theJsonObj.Value1ToString, (object)ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
+                theJsonObj.Value1 = string.Format(theJsonObj.Value1ToString, ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
             }
 
             theValueMembers = mJsonStatus.GetType().GetMember(theJsonObj.ValueField2);
             if (theValueMembers.Any())
             {
-                theJsonObj.Value2 = string.Format(theJsonObj.Value2ToString, (object)ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
+                theJsonObj.Value2 = string.Format(theJsonObj.Value2ToString, ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
             }
 
             theValueMembers = mJsonStatus.GetType().GetMember(theJsonObj.ValueField3);
             if (theValueMembers.Any())
             {
-                theJsonObj.Value3 = string.Format(theJsonObj.Value3ToString, (object)ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
+                theJsonObj.Value3 = string.Format(theJsonObj.Value3ToString, ClassHelper.GetClassMemberValue(theValueMembers[0], mJsonStatus));
             }
         }
 

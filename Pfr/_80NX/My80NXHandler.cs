@@ -811,9 +811,9 @@ namespace FenneLix.Pfr._80NX
                     if (jsonObjPfrTimerAndCounter.TimerCommand == "1")
                     {
                         if (!m80NX.Variables.ContainsKey("StepToDelete"))
-                            m80NX.Variables.Add("StepToDelete", Convert.ToInt32(0));
+                            m80NX.Variables.Add("StepToDelete", 0);
                         else
-                            m80NX.Variables["StepToDelete"] = Convert.ToInt32(0);
+                            m80NX.Variables["StepToDelete"] = 0;
 
                         if (!m80NX.Variables.ContainsKey("Command"))
                             m80NX.Variables.Add("Command", Convert.ToInt32(jsonObjPfrTimerAndCounter.TimerCommand));
@@ -865,9 +865,9 @@ namespace FenneLix.Pfr._80NX
                     if (jsonObjPfrTimerAndCounter.CounterCommand == "3")
                     {
                         if (!m80NX.Variables.ContainsKey("StepToDelete"))
-                            m80NX.Variables.Add("StepToDelete", Convert.ToInt32(0));
+                            m80NX.Variables.Add("StepToDelete", 0);
                         else
-                            m80NX.Variables["StepToDelete"] = Convert.ToInt32(0);
+                            m80NX.Variables["StepToDelete"] = 0;
 
 
                         if (!m80NX.Variables.ContainsKey("Command"))
