@@ -1368,8 +1368,7 @@ namespace FenneLix.Common.Framework
                 // the rest first.
                 InitSendBuffer(ref bytesSendBuffer, writeMessage.BytesData.Length - 2);
                 Array.Copy(writeMessage.BytesData, 0, bytesSendBuffer, TCPIP_HEADER_LENGTH, writeMessage.BytesData.Length - 2);
-                bool boolIsSuccess = tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata);
-                if (!boolIsSuccess)
+                if (!tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                 {
                     LastExceptionMessageTrace = tcpip.FailToReadMessage;
                     return false; //Request error again

@@ -235,8 +235,7 @@ namespace FenneLix.Common.Framework
         public static JsonObjVoltageRelayStatus GetJsonObjRelayStatus(string jsonObjString)
         {
             JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
-            var v = jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelayStatus)) as JsonObjVoltageRelayStatus;
-            return v;
+            return jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelayStatus)) as JsonObjVoltageRelayStatus;
         }
 
         /// <summary>
@@ -247,27 +246,23 @@ namespace FenneLix.Common.Framework
         public static JsonObjVoltageRelaySetting GetJsonObjVoltageRelaySetting(string jsonObjString)
         {
             JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
-            var v = jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelaySetting)) as JsonObjVoltageRelaySetting;
-            return v;
+            return jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelaySetting)) as JsonObjVoltageRelaySetting;
         }
 
         public static JsonObjVoltageRelaySSSetting GetJsonObjVoltageRelaySSSetting(string jsonObjString)
         {
             JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
-            var v = jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelaySSSetting)) as JsonObjVoltageRelaySSSetting;
-            return v;
+            return jsSerializer.Deserialize(jsonObjString, typeof(JsonObjVoltageRelaySSSetting)) as JsonObjVoltageRelaySSSetting;
         }
         public static List<JsonObjVoltageRelayEventRecord> GetJsonObjVoltageRelayEventRecord(string jsonObjString)
         {
             JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
-            var v = jsSerializer.Deserialize(jsonObjString, typeof(List<JsonObjVoltageRelayEventRecord>)) as List<JsonObjVoltageRelayEventRecord>;
-            return v;
+            return jsSerializer.Deserialize(jsonObjString, typeof(List<JsonObjVoltageRelayEventRecord>)) as List<JsonObjVoltageRelayEventRecord>;
         }
         public static List<JsonObjVoltageRelayFaultRecord> GetJsonObjVoltageRelayFaultRecord(string jsonObjString)
         {
             JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
-            var v = jsSerializer.Deserialize(jsonObjString, typeof(List<JsonObjVoltageRelayFaultRecord>)) as List<JsonObjVoltageRelayFaultRecord>;
-            return v;
+            return jsSerializer.Deserialize(jsonObjString, typeof(List<JsonObjVoltageRelayFaultRecord>)) as List<JsonObjVoltageRelayFaultRecord>;
         }
         #endregion Parsing Jason Data
         #region Parsing Packets

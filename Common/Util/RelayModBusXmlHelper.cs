@@ -429,9 +429,7 @@ namespace FenneLix.Common.Util
                         }
                         // Every mapped Code element must have a Description child, or .Value
                         // throws NullReferenceException.
-                        string toShowDescription = theCodeElement.Element(XML_NODE_DESC).Value;
-
-                        codeMapVar.Description = toShowDescription;
+                        codeMapVar.Description = theCodeElement.Element(XML_NODE_DESC).Value;
 
                         if (variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY) != null && Convert.ToBoolean(variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY).Value))
                             codeMapVar.ShowInDetailsOnly = true;
@@ -479,8 +477,7 @@ namespace FenneLix.Common.Util
                         // The ValueDescription named by MapValue must exist, or First throws
                         // InvalidOperationException.
                         valueMapElements = codeMapElements.Descendants(XML_NODE_VALUE_DESCRIPTION).First(a => a.Attribute(XML_ATTR_NAME).Value == variableElement.Attribute(XML_ATTR_MAP_VALUE).Value);
-                        string toShowDescription = GetValueDescription(valueMapElements, Convert.ToUInt32(varObj));
-                        codeMapVar.Description = toShowDescription;
+                        codeMapVar.Description = GetValueDescription(valueMapElements, Convert.ToUInt32(varObj));
 
                         if (variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY) != null && Convert.ToBoolean(variableElement.Attribute(XML_ATTR_SHOW_IN_DETAILS_ONLY).Value))
                             codeMapVar.ShowInDetailsOnly = true;

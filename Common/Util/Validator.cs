@@ -17,8 +17,7 @@ namespace FenneLix.Common.Util
         public static bool IsNumeric(object expression)
         {
             double retNum;
-            bool isNum = double.TryParse(expression.ToString(), NumberStyles.Any, NumberFormatInfo.CurrentInfo, out retNum);
-            return isNum;
+            return double.TryParse(expression.ToString(), NumberStyles.Any, NumberFormatInfo.CurrentInfo, out retNum);
         }
 
         public static bool IsDigit(string expression)
@@ -65,9 +64,7 @@ namespace FenneLix.Common.Util
 
         public static bool IsDecimal(string expression, int maxLength, int decimalPoint, decimal maxValue, bool negative)
         {
-            bool matchRE = IsDecimal(expression, maxLength, decimalPoint, negative);
-
-            if (!matchRE)
+            if (!IsDecimal(expression, maxLength, decimalPoint, negative))
                 return false;
 
             if (Convert.ToDecimal(expression) > maxValue)

@@ -537,8 +537,7 @@ namespace FenneLix.Pfr._80NX
                     // success only the settings are read.
                     if (string.IsNullOrEmpty(m80NX.ModelCode))
                     {
-                        bool status = m80NX.RequestAndParseModelCode(mSerialPortHandler);
-                        if (!status)
+                        if (!m80NX.RequestAndParseModelCode(mSerialPortHandler))
                         {
                             MessageToClient = "Reading model code Error!";
                             return false;
@@ -556,8 +555,7 @@ namespace FenneLix.Pfr._80NX
                 {
                     if (string.IsNullOrEmpty(m80NX.ModelCode))
                     {
-                        bool status = m80NX.RequestAndParseModelCode(mTCPIPHandler);
-                        if (!status)
+                        if (!m80NX.RequestAndParseModelCode(mTCPIPHandler))
                         {
                             MessageToClient = "Reading model code Error!";
                             return false;
@@ -614,8 +612,7 @@ namespace FenneLix.Pfr._80NX
                     // while the TCP branch uses RequestAndParseModelCode.
                     if (string.IsNullOrEmpty(m80NX.ModelCode))
                     {
-                        bool status = m80NX.RequestAndParseProductInfo(mSerialPortHandler);
-                        if (!status)
+                        if (!m80NX.RequestAndParseProductInfo(mSerialPortHandler))
                         {
                             MessageToClient = "Reading model code Error!";
                             return false;
@@ -631,8 +628,7 @@ namespace FenneLix.Pfr._80NX
                 {
                     if (string.IsNullOrEmpty(m80NX.ModelCode))
                     {
-                        bool status = m80NX.RequestAndParseModelCode(mTCPIPHandler);
-                        if (!status)
+                        if (!m80NX.RequestAndParseModelCode(mTCPIPHandler))
                         {
                             // On TCP this failure returns without changing MessageToClient, so the
                             // caller sees "Reading Status Error!".
