@@ -777,7 +777,7 @@ namespace FenneLix.Common.Framework
                         // the same place serialPort.RxData starts, and ParseData can use one
                         // register map for both links. With the 1024-byte rxdata this copies 1018
                         // bytes, so tcpip.RxData must hold at least that many.
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readStatusMessage.MessageParseType))
                         {
                             mRelayModBusXmlHelper.ParseData(ModelCode, readStatusMessage.MessageParseType, tcpip.RxData);
@@ -872,7 +872,7 @@ namespace FenneLix.Common.Framework
                     //6 bytes header;
                     if (tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                     {
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readMaxMinMessage.MessageParseType))
                         {
                             mRelayModBusXmlHelper.ParseData(ModelCode, readMaxMinMessage.MessageParseType, tcpip.RxData);
@@ -965,7 +965,7 @@ namespace FenneLix.Common.Framework
                     //6 bytes header;
                     if (tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                     {
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readCurrentHarmonicMessage.MessageParseType))
                         {
                             mRelayModBusXmlHelper.ParseData(ModelCode, readCurrentHarmonicMessage.MessageParseType, tcpip.RxData);
@@ -1049,7 +1049,7 @@ namespace FenneLix.Common.Framework
                     //6 bytes header
                     if (tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                     {
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readVoltageHarmonicMessage.MessageParseType))
                         {
                             mRelayModBusXmlHelper.ParseData(ModelCode, readVoltageHarmonicMessage.MessageParseType, tcpip.RxData);
@@ -1133,7 +1133,7 @@ namespace FenneLix.Common.Framework
                     //6 bytes header;
                     if (tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                     {
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readImportExportMessage.MessageParseType)) { mRelayModBusXmlHelper.ParseData(ModelCode, readImportExportMessage.MessageParseType, tcpip.RxData); }
                         continue;
                     }
@@ -1214,7 +1214,7 @@ namespace FenneLix.Common.Framework
                     //6 bytes header
                     if (tcpip.SendAndReceiveData(bytesSendBuffer, ref rxdata))
                     {
-                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                        Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                         if (!string.IsNullOrEmpty(readConfigurationMessage.MessageParseType))
                             mRelayModBusXmlHelper.ParseData(ModelCode, readConfigurationMessage.MessageParseType, tcpip.RxData);
                         continue;
@@ -1286,7 +1286,7 @@ namespace FenneLix.Common.Framework
                 }
                 // Strips the TCP header so ParseModel sees the same offsets as a serial reply:
                 // unit at 0, function at 1, byte count at 2, data from 3.
-                Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - 6);
+                Array.Copy(rxdata, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, rxdata.Length - TCPIP_HEADER_LENGTH);
                 ParseModel(tcpip.RxData);
                 return true;
             }
@@ -1363,7 +1363,7 @@ namespace FenneLix.Common.Framework
                 writeMessage.BytesData[5] = lowByteData; //value is saved here
                 // The length is the 6-byte header plus the serial message less its 2 CRC bytes. An
                 // 8-byte serial write gives 6 + 6 = 12 bytes.
-                var bytesSendBuffer = new byte[6 + writeMessage.BytesData.Length - 2];
+                var bytesSendBuffer = new byte[TCPIP_HEADER_LENGTH + writeMessage.BytesData.Length - 2];
                 // Writes the header with the PDU length (message length − 2) in byte 5, and zeroes
                 // the rest first.
                 InitSendBuffer(ref bytesSendBuffer, writeMessage.BytesData.Length - 2);

@@ -284,7 +284,7 @@ namespace FenneLix.Common.Framework
                     // record parser sees the same layout as the serial reply. The copy length is
                     // 1018 bytes, so RxData must hold at least that many bytes or Array.Copy
                     // throws and the catch marks the device as not communicated.
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
+                    Array.Copy(readBytesData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, readBytesData.Length - TCPIP_HEADER_LENGTH);
                     if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
                     {
                         if (writeMessage.TotalRecord != null)
@@ -372,7 +372,7 @@ namespace FenneLix.Common.Framework
                         return false;
                     }
 
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
+                    Array.Copy(readBytesData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, readBytesData.Length - TCPIP_HEADER_LENGTH);
 
                     if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
                     {
@@ -455,7 +455,7 @@ namespace FenneLix.Common.Framework
                         return false;
                     }
 
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
+                    Array.Copy(readBytesData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, readBytesData.Length - TCPIP_HEADER_LENGTH);
                     if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
                     {
                         if (writeMessage.TotalRecord != null)
@@ -536,7 +536,7 @@ namespace FenneLix.Common.Framework
                         return false;
                     }
 
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
+                    Array.Copy(readBytesData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, readBytesData.Length - TCPIP_HEADER_LENGTH);
                     if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
                     {
                         this.mRelayModBusXmlHelper.ParseData(ModelCode, writeMessage.MessageParseType, tcpip.RxData);

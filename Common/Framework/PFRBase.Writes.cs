@@ -48,7 +48,7 @@ namespace FenneLix.Common.Framework
                     // six-byte header in front. For example, a 10-byte stored message gives a
                     // 14-byte buffer: bytes 0 to 5 hold the header and bytes 6 to 13 hold the
                     // first 8 message bytes.
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     // The header is sized from the payload length, which excludes the two dropped
                     // bytes. That count must match the number of bytes copied below, or the header
                     // will describe the wrong length.
@@ -57,7 +57,7 @@ namespace FenneLix.Common.Framework
                     // The copy starts at offset 6 so the header written by initSendBuffer is not
                     // overwritten. A stored message shorter than two bytes makes the length
                     // negative and throws, which the catch records as CommErr.
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     // No matching reply fails the write like an exception; the reply itself is
                     // not inspected.
@@ -145,10 +145,10 @@ namespace FenneLix.Common.Framework
 
                     // The buffer is six header bytes plus the message minus its last two bytes. An
                     // 8-byte message gives a 12-byte frame.
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -218,10 +218,10 @@ namespace FenneLix.Common.Framework
 
                     // The header offset of 6 and the two trimmed bytes must stay in step with the
                     // Array.Copy below.
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -292,10 +292,10 @@ namespace FenneLix.Common.Framework
 
                     // The frame length is computed the same way as in the other TCP writes: 6 +
                     // length - 2.
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -366,10 +366,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -440,10 +440,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -514,10 +514,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -588,10 +588,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -730,10 +730,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -804,10 +804,10 @@ namespace FenneLix.Common.Framework
                     //Delay 100ms..
                     System.Threading.Thread.Sleep(100);
 
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }
@@ -873,10 +873,10 @@ namespace FenneLix.Common.Framework
                     System.Threading.Thread.Sleep(100);
 
                     // For example, a 12-byte stored message becomes a 16-byte frame.
-                    byte[] IOBufferData = new byte[6 + writeMsg.BytesData.Length - (2)];
+                    byte[] IOBufferData = new byte[TCPIP_HEADER_LENGTH + writeMsg.BytesData.Length - (2)];
                     initSendBuffer(ref IOBufferData, (writeMsg.BytesData.Length - 2));
 
-                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, 6, writeMsg.BytesData.Length - 2);
+                    System.Array.Copy(writeMsg.BytesData, 0, IOBufferData, TCPIP_HEADER_LENGTH, writeMsg.BytesData.Length - 2);
 
                     if (!TCPIP.SendAndReceiveData(IOBufferData, ref ioByteIn)) throw new Exception(TCPIP.FailToReadMessage);
                 }

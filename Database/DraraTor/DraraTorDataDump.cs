@@ -715,11 +715,11 @@ namespace FenneLix.Database.DraraTor
         }
         byte[] fPhotoImage;
         /// <summary>
-        /// Size(-1) maps to an unlimited binary column. The property is not delayed, so the whole
+        /// SizeAttribute.Unlimited maps to an unlimited binary column. The property is not delayed, so the whole
         /// image is loaded with every user.
         /// </summary>
         [MemberDesignTimeVisibility(true)]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public byte[] PhotoImage
         {
             get { return fPhotoImage; }

@@ -234,7 +234,7 @@ namespace FenneLix.Pfr._80NX
                     System.Threading.Thread.Sleep(30);
                     // The header, then the first six bytes of the serial frame (no CRC).
                     byte[] sendBuffer = { 0, 1, 0, 0, 0, 6, 0, 0, 0, 0, 0, 0 };
-                    Array.Copy(writeMessage.BytesData, 0, sendBuffer, 6, 6);
+                    Array.Copy(writeMessage.BytesData, 0, sendBuffer, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(sendBuffer, ref readBytesData))
                     {
                         this.ComunicationStatus = DeviceCommStatus.NotComunicated;
@@ -242,7 +242,7 @@ namespace FenneLix.Pfr._80NX
                         return false;
                     }
 
-                    Array.Copy(readBytesData, 6, tcpip.RxData, 0, readBytesData.Length - 6);
+                    Array.Copy(readBytesData, TCPIP_HEADER_LENGTH, tcpip.RxData, 0, readBytesData.Length - TCPIP_HEADER_LENGTH);
                     if (!String.IsNullOrEmpty(writeMessage.MessageParseType))
                         ParseParameterData(writeMessage.MessageParseType, tcpip.RxData);
                 }
