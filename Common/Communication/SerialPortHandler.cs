@@ -256,7 +256,7 @@ namespace FenneLix.Common.Communication
             Byte crcHighValue = 0;
             Byte crcLowValue  = 0;
             Boolean ReadDone  = false;
-            Boolean isError   = false;
+            Boolean isValidReply   = false;
             
             //  First Empty the Buffer
             for (Int32 i = 0; i < RxData.Length; i++)
@@ -395,11 +395,11 @@ namespace FenneLix.Common.Communication
                     Crc16(RxData, RxCounter - 3, ref crcHighValue, ref crcLowValue);
                     if (RxData[RxCounter - 1] == crcHighValue && RxData[RxCounter - 2] == crcLowValue)
                     {
-                            // isError is true only when the address and CRC both match and bit
+                            // isValidReply is true only when the address and CRC both match and bit
                             // 0x80 of the function byte is clear. A wrong address, a bad CRC or a
                             // set 0x80 bit leaves it false, and that false value is what the
                             // method returns.
-                            isError = (RxData[1] & 0x80) == 0;
+                            isValidReply = (RxData[1] & 0x80) == 0;
                     }
                 }
             }
@@ -411,11 +411,11 @@ namespace FenneLix.Common.Communication
                 return false;
             }
 
-            if (isError)
+            if (isValidReply)
                 FailCounter += 1;
 
             stopwatch.Stop();
-            return isError;
+            return isValidReply;
         }
 
         public Boolean SendSerialDataOnly(Byte[] txData)

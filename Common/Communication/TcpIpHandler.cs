@@ -145,9 +145,9 @@ namespace FenneLix.Common.Communication
 
                     Thread.Sleep(10);
 
-                    const Int32 readNow = 10;
+                    const Int32 maxReceivesPerSend = 10;
 
-                    for (var j = 0; j < readNow; j++)
+                    for (var j = 0; j < maxReceivesPerSend; j++)
                     {
                         // Receive blocks until data arrives or ReceiveTimeout passes. A timeout
                         // raises a SocketException, which ends every retry at once and returns

@@ -1647,8 +1647,8 @@ namespace FenneLix.Common.Framework
                 jsonVoltageRelayEventObjString.Number = counter.ToString();
                 // Records zeroed by CheckRCRDLimits are still listed here. Their description is
                 // whatever code 0 maps to.
-                CodeMapVariable causeOfTripVariable = (CodeMapVariable)eventRecord[VARIABLES_EVENTCODE];
-                jsonVoltageRelayEventObjString.RecordDesc = causeOfTripVariable.Description;
+                CodeMapVariable eventCodeVariable = (CodeMapVariable)eventRecord[VARIABLES_EVENTCODE];
+                jsonVoltageRelayEventObjString.RecordDesc = eventCodeVariable.Description;
                 jsonEventRecordObjString.Add(jsonVoltageRelayEventObjString);
                 counter++;
             }

@@ -110,15 +110,15 @@ namespace FenneLix.Common.Util
             bool addOr = false;
             StringBuilder sb = new StringBuilder();
             sb.Append(LEFT_PARANTHESIS);
-            foreach (string sss in stringItems.Split(EMPTY_SPACE))
+            foreach (string word in stringItems.Split(EMPTY_SPACE))
             {
-                if (string.IsNullOrEmpty(sss))
+                if (string.IsNullOrEmpty(word))
                 {
                     continue;
                 }
 
                 if (addOr) sb.Append(SQL_OR);
-                sb.AppendFormat(SQL_CHAR_LIKE_EXPRESSION, fieldName, sss.ToUpper().Replace(SQL_QUOTE,SQL_QUOTE_X2));
+                sb.AppendFormat(SQL_CHAR_LIKE_EXPRESSION, fieldName, word.ToUpper().Replace(SQL_QUOTE,SQL_QUOTE_X2));
                 addOr = true;
             }
             sb.Append(RIGHT_PARANTHESIS);
@@ -146,10 +146,10 @@ namespace FenneLix.Common.Util
             bool addOr = false;
             StringBuilder sb = new StringBuilder();
             sb.Append(LEFT_PARANTHESIS);
-            foreach (string sss in stringItems)
+            foreach (string item in stringItems)
             {
                 if (addOr) sb.Append(SQL_OR);
-                sb.AppendFormat(SQL_CHAR_LIKE_EXPRESSION, fieldName, sss.Trim().ToUpper().Replace(SQL_QUOTE, SQL_QUOTE_X2));
+                sb.AppendFormat(SQL_CHAR_LIKE_EXPRESSION, fieldName, item.Trim().ToUpper().Replace(SQL_QUOTE, SQL_QUOTE_X2));
                 addOr = true;
             }
             sb.Append(RIGHT_PARANTHESIS);

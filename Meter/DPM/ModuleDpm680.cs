@@ -27,7 +27,7 @@ namespace FenneLix.Meter.DPM680.Win
         private UcDPM680 mUcDpm680;
         private DeviceInfo mDevInfo;
 
-        private string[] DPM380_CT_SECONDARY;
+        private string[] DPM680_CT_SECONDARY;
         private string[] DPM680_POWER_DEMAND_INTERVAL;
         private string[] DPM680_CURRENT_DEMAND_INTERVAL;
 
@@ -209,7 +209,7 @@ namespace FenneLix.Meter.DPM680.Win
         public ModuleDpm680(string[] CT_SECONDARY_LIST, string[] POWER_DEMAND_INTERVAL_LIST, string[] CURRENT_DEMAND_INTERVAL_LIST)
         {
             IsSettingRead = false;
-            DPM380_CT_SECONDARY = CT_SECONDARY_LIST;
+            DPM680_CT_SECONDARY = CT_SECONDARY_LIST;
             DPM680_POWER_DEMAND_INTERVAL = POWER_DEMAND_INTERVAL_LIST;
             DPM680_CURRENT_DEMAND_INTERVAL = CURRENT_DEMAND_INTERVAL_LIST;
         }
@@ -524,7 +524,7 @@ namespace FenneLix.Meter.DPM680.Win
                     mUcDpm680.btnSaveSetting.Click += new EventHandler(SaveSetting_Click);
                     // The drop-down lists come from the first constructor. With the DeviceInfo
                     // constructor these arrays stay null.
-                    mUcDpm680.LoadDropDownsParam_DPM_MASTER(DPM380_CT_SECONDARY, DPM680_POWER_DEMAND_INTERVAL, DPM680_CURRENT_DEMAND_INTERVAL);
+                    mUcDpm680.LoadDropDownsParam_DPM_MASTER(DPM680_CT_SECONDARY, DPM680_POWER_DEMAND_INTERVAL, DPM680_CURRENT_DEMAND_INTERVAL);
                 }
             }
             else

@@ -111,77 +111,76 @@ namespace FenneLix.Meter.DPM680.Win
                 seriesRed.View.Color = Color.Red;
                 ((BarSeriesView)seriesRed.View).FillStyle.FillMode = FillMode.Solid;
 
-                // This variable holds phase B and is drawn in yellow, despite its name.
-                Series seriesGreen = new Series("Current Harmonic B", ViewType.Bar);
+                Series seriesYellow = new Series("Current Harmonic B", ViewType.Bar);
 
-                seriesGreen.Points.Add(new SeriesPoint("1", Convert.ToInt32(jsonharmonic.FB)));
+                seriesYellow.Points.Add(new SeriesPoint("1", Convert.ToInt32(jsonharmonic.FB)));
 
-                seriesGreen.Points.Add(new SeriesPoint("2", Convert.ToInt32(jsonharmonic.B2)));
+                seriesYellow.Points.Add(new SeriesPoint("2", Convert.ToInt32(jsonharmonic.B2)));
 
-                seriesGreen.Points.Add(new SeriesPoint("3", Convert.ToInt32(jsonharmonic.B3)));
+                seriesYellow.Points.Add(new SeriesPoint("3", Convert.ToInt32(jsonharmonic.B3)));
 
-                seriesGreen.Points.Add(new SeriesPoint("4", Convert.ToInt32(jsonharmonic.B4)));
+                seriesYellow.Points.Add(new SeriesPoint("4", Convert.ToInt32(jsonharmonic.B4)));
 
-                seriesGreen.Points.Add(new SeriesPoint("5", Convert.ToInt32(jsonharmonic.B5)));
+                seriesYellow.Points.Add(new SeriesPoint("5", Convert.ToInt32(jsonharmonic.B5)));
 
-                seriesGreen.Points.Add(new SeriesPoint("6", Convert.ToInt32(jsonharmonic.B6)));
+                seriesYellow.Points.Add(new SeriesPoint("6", Convert.ToInt32(jsonharmonic.B6)));
 
-                seriesGreen.Points.Add(new SeriesPoint("7", Convert.ToInt32(jsonharmonic.B7)));
+                seriesYellow.Points.Add(new SeriesPoint("7", Convert.ToInt32(jsonharmonic.B7)));
 
-                seriesGreen.Points.Add(new SeriesPoint("8", Convert.ToInt32(jsonharmonic.B8)));
+                seriesYellow.Points.Add(new SeriesPoint("8", Convert.ToInt32(jsonharmonic.B8)));
 
-                seriesGreen.Points.Add(new SeriesPoint("9", Convert.ToInt32(jsonharmonic.B9)));
+                seriesYellow.Points.Add(new SeriesPoint("9", Convert.ToInt32(jsonharmonic.B9)));
 
-                seriesGreen.Points.Add(new SeriesPoint("10", Convert.ToInt32(jsonharmonic.B10)));
+                seriesYellow.Points.Add(new SeriesPoint("10", Convert.ToInt32(jsonharmonic.B10)));
 
-                seriesGreen.Points.Add(new SeriesPoint("11", Convert.ToInt32(jsonharmonic.B11)));
+                seriesYellow.Points.Add(new SeriesPoint("11", Convert.ToInt32(jsonharmonic.B11)));
 
-                seriesGreen.Points.Add(new SeriesPoint("12", Convert.ToInt32(jsonharmonic.B12)));
+                seriesYellow.Points.Add(new SeriesPoint("12", Convert.ToInt32(jsonharmonic.B12)));
 
-                seriesGreen.Points.Add(new SeriesPoint("13", Convert.ToInt32(jsonharmonic.B13)));
+                seriesYellow.Points.Add(new SeriesPoint("13", Convert.ToInt32(jsonharmonic.B13)));
 
-                seriesGreen.Points.Add(new SeriesPoint("14", Convert.ToInt32(jsonharmonic.B14)));
+                seriesYellow.Points.Add(new SeriesPoint("14", Convert.ToInt32(jsonharmonic.B14)));
 
-                seriesGreen.Points.Add(new SeriesPoint("15", Convert.ToInt32(jsonharmonic.B15)));
+                seriesYellow.Points.Add(new SeriesPoint("15", Convert.ToInt32(jsonharmonic.B15)));
 
-                seriesGreen.Points.Add(new SeriesPoint("16", Convert.ToInt32(jsonharmonic.B16)));
+                seriesYellow.Points.Add(new SeriesPoint("16", Convert.ToInt32(jsonharmonic.B16)));
 
-                seriesGreen.Points.Add(new SeriesPoint("17", Convert.ToInt32(jsonharmonic.B17)));
+                seriesYellow.Points.Add(new SeriesPoint("17", Convert.ToInt32(jsonharmonic.B17)));
 
-                seriesGreen.Points.Add(new SeriesPoint("18", Convert.ToInt32(jsonharmonic.B18)));
+                seriesYellow.Points.Add(new SeriesPoint("18", Convert.ToInt32(jsonharmonic.B18)));
 
-                seriesGreen.Points.Add(new SeriesPoint("19", Convert.ToInt32(jsonharmonic.B19)));
+                seriesYellow.Points.Add(new SeriesPoint("19", Convert.ToInt32(jsonharmonic.B19)));
 
-                seriesGreen.Points.Add(new SeriesPoint("20", Convert.ToInt32(jsonharmonic.B20)));
+                seriesYellow.Points.Add(new SeriesPoint("20", Convert.ToInt32(jsonharmonic.B20)));
 
-                seriesGreen.Points.Add(new SeriesPoint("21", Convert.ToInt32(jsonharmonic.B21)));
+                seriesYellow.Points.Add(new SeriesPoint("21", Convert.ToInt32(jsonharmonic.B21)));
 
-                seriesGreen.Points.Add(new SeriesPoint("22", Convert.ToInt32(jsonharmonic.B22)));
+                seriesYellow.Points.Add(new SeriesPoint("22", Convert.ToInt32(jsonharmonic.B22)));
 
-                seriesGreen.Points.Add(new SeriesPoint("23", Convert.ToInt32(jsonharmonic.B23)));
+                seriesYellow.Points.Add(new SeriesPoint("23", Convert.ToInt32(jsonharmonic.B23)));
 
-                seriesGreen.Points.Add(new SeriesPoint("24", Convert.ToInt32(jsonharmonic.B24)));
+                seriesYellow.Points.Add(new SeriesPoint("24", Convert.ToInt32(jsonharmonic.B24)));
 
-                seriesGreen.Points.Add(new SeriesPoint("25", Convert.ToInt32(jsonharmonic.B25)));
+                seriesYellow.Points.Add(new SeriesPoint("25", Convert.ToInt32(jsonharmonic.B25)));
 
-                seriesGreen.Points.Add(new SeriesPoint("26", Convert.ToInt32(jsonharmonic.B26)));
+                seriesYellow.Points.Add(new SeriesPoint("26", Convert.ToInt32(jsonharmonic.B26)));
 
-                seriesGreen.Points.Add(new SeriesPoint("27", Convert.ToInt32(jsonharmonic.B27)));
+                seriesYellow.Points.Add(new SeriesPoint("27", Convert.ToInt32(jsonharmonic.B27)));
 
-                seriesGreen.Points.Add(new SeriesPoint("28", Convert.ToInt32(jsonharmonic.B28)));
+                seriesYellow.Points.Add(new SeriesPoint("28", Convert.ToInt32(jsonharmonic.B28)));
 
-                seriesGreen.Points.Add(new SeriesPoint("29", Convert.ToInt32(jsonharmonic.B29)));
+                seriesYellow.Points.Add(new SeriesPoint("29", Convert.ToInt32(jsonharmonic.B29)));
 
-                seriesGreen.Points.Add(new SeriesPoint("30", Convert.ToInt32(jsonharmonic.B30)));
+                seriesYellow.Points.Add(new SeriesPoint("30", Convert.ToInt32(jsonharmonic.B30)));
 
-                seriesGreen.Points.Add(new SeriesPoint("31", Convert.ToInt32(jsonharmonic.B31)));
+                seriesYellow.Points.Add(new SeriesPoint("31", Convert.ToInt32(jsonharmonic.B31)));
 
-                seriesGreen.Points.Add(new SeriesPoint("32", Convert.ToInt32(jsonharmonic.B32)));
+                seriesYellow.Points.Add(new SeriesPoint("32", Convert.ToInt32(jsonharmonic.B32)));
 
                 // Yellow keeps phase B distinct from the red and blue phases. With the legend
                 // hidden, colour is the only cue telling the phases apart.
-                seriesGreen.View.Color = Color.Yellow;
-                ((BarSeriesView)seriesGreen.View).FillStyle.FillMode = FillMode.Solid;
+                seriesYellow.View.Color = Color.Yellow;
+                ((BarSeriesView)seriesYellow.View).FillStyle.FillMode = FillMode.Solid;
 
                 Series seriesBlue = new Series("Current Harmonic C", ViewType.Bar);
 
@@ -257,7 +256,7 @@ namespace FenneLix.Meter.DPM680.Win
                 // left-to-right order of the A, B and C bars within each harmonic group.
                 this.chartCurrentHarmonic.Series.Add(seriesRed);
 
-                this.chartCurrentHarmonic.Series.Add(seriesGreen);
+                this.chartCurrentHarmonic.Series.Add(seriesYellow);
 
                 this.chartCurrentHarmonic.Series.Add(seriesBlue);
 
