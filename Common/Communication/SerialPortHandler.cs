@@ -142,7 +142,7 @@ namespace FenneLix.Common.Communication
                 default:
                     // At baud rates without their own case, this allows 50 ms per 30 bytes sent,
                     // with a floor of 50 ms. A 90-byte frame gives 150 ms.
-                    dgrm                  =  txData.Length / 30;    //R02
+                    dgrm                  =  txData.Length / 30;
                     
                     if (dgrm < 1)
                         dgrm = 1;
@@ -194,7 +194,7 @@ namespace FenneLix.Common.Communication
 
             // The loop runs to and including total, so total is the index of the last byte to
             // check, not a count. For a 6-byte body, pass 5.
-            for (Int32 i = 0; i <= TotalCount; i++)  //R05
+            for (Int32 i = 0; i <= TotalCount; i++)
             {
                 Byte currentByte  = concatstring[i];                       // Target character
 
@@ -216,14 +216,14 @@ namespace FenneLix.Common.Communication
         /// This matches the byte overload, but each element is XORed into the register as a full
         /// Int32. Values above 0xFFFF make Convert.ToUInt16 throw an OverflowException.
         /// </summary>
-        public static void Crc16(Int32[] concatstring, Int32 total, ref Byte crcHigh, ref Byte crcLow)    //M04
+        public static void Crc16(Int32[] concatstring, Int32 total, ref Byte crcHigh, ref Byte crcLow)
         {
             Int32 TotalCount = total;
             UInt16 CRCFull   = 0xFFFF;     // Set the 16-bit register (CRC) to hex FFFF.
             Byte CRCLSB;                   // Lo-part of CRC
             UInt16 polynomial = 0xA001;
 
-            for (Int32 i = 0; i <= TotalCount; i++)  //R05
+            for (Int32 i = 0; i <= TotalCount; i++)
             {
                 Int32 currentByte = concatstring[i];                     // Target character
 
@@ -268,7 +268,7 @@ namespace FenneLix.Common.Communication
             // reserve them; the high byte goes last and the low byte second to last. Passing
             // Length - 3 makes Crc16 cover indexes 0 through Length - 3, every byte before the
             // CRC.
-            Crc16(txData, txData.Length - 3, ref txData[txData.Length - 1], ref txData[txData.Length - 2]);       //M06
+            Crc16(txData, txData.Length - 3, ref txData[txData.Length - 1], ref txData[txData.Length - 2]);
 
             // Bytes still pending from an earlier exchange are dropped first, so the reply read
             // below starts at the slave address byte.
@@ -347,7 +347,7 @@ namespace FenneLix.Common.Communication
                     {
                         for (Int32 i = 1; i <= EDIndex; i++)
                         {
-                           RxData[RxCounter] = Convert.ToByte(_mSerialPort.ReadByte());       //M07
+                           RxData[RxCounter] = Convert.ToByte(_mSerialPort.ReadByte());
                            RxCounter        += 1;
                         }
 
