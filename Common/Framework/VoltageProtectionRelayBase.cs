@@ -479,10 +479,9 @@ namespace FenneLix.Common.Framework
                     byte[] tcpipData = new byte[12] { 0, 1, 0, 0, 0, 6, 0, 0, 0, 0, 0, 0 };
                     // Modify Data Header To contain Length for the new protocol
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
-                    // On this failure path ComunicationStatus is not set to ERROR, unlike the
-                    // exception paths. It keeps whatever value it had before.
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
@@ -567,6 +566,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
@@ -661,6 +661,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
@@ -739,6 +740,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
@@ -822,6 +824,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }
@@ -907,6 +910,7 @@ namespace FenneLix.Common.Framework
                     Array.Copy(bytesData.BytesData, 0, tcpipData, TCPIP_HEADER_LENGTH, 6);
                     if (!tcpip.SendAndReceiveData(tcpipData, ref RxData))
                     {
+                        ComunicationStatus = DeviceCommStatus.ERROR;
                         LastExceptionMessageTrace = tcpip.FailToReadMessage;
                         return false;
                     }

@@ -83,8 +83,10 @@ namespace FenneLix.Tests
                 Assert.True(relay.WriteSwitchSettings(tcp));
                 AssertWritten(device);
 
-                // A relay that stops answering fails the writes.
+                // A relay that stops answering fails the reads and the writes.
                 device.Stop();
+                Assert.False(relay.RequestAndParseStatusData(tcp));
+                Assert.Equal(DeviceCommStatus.ERROR, relay.ComunicationStatus);
                 Assert.False(relay.WriteSettings(tcp));
                 Assert.False(relay.WriteSwitchSettings(tcp));
                 Assert.Equal(DeviceCommStatus.WRITE_FAILURE, relay.ComunicationStatus);
