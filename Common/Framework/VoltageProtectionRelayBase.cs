@@ -1019,17 +1019,20 @@ namespace FenneLix.Common.Framework
         }
 
         /// <summary>
-        /// regAddress and regValue are not used. This sends the whole WriteSettings message list
-        /// taken from Variables, the same as WriteSettings.
+        /// Writes regValue into the one register regAddress (Modbus function 6, write single
+        /// register).
         /// </summary>
         public virtual bool WriteSingleSetting(SerialPortHandler serialPort, uint regAddress, uint regValue)
         {
             try
             {
                 LastExceptionMessageTrace = string.Empty;
-                // Get Status Messages
-                List<WriteAndParseMessage> bytesDataArray = mRelayModBusXmlHelper.GetWriteMessages(ModelCode,
-                    WriteMessageTypes.WriteSettings.ToString());
+                byte regAddressHigh = 0, regAddressLow = 0, regValueHigh = 0, regValueLow = 0;
+                ByteDataHelper.SplitInt(regAddress, ref regAddressHigh, ref regAddressLow);
+                ByteDataHelper.SplitInt(regValue, ref regValueHigh, ref regValueLow);
+                // The two trailing zero bytes leave room for the checksum that SerialPortHandler fills in.
+                List<WriteAndParseMessage> bytesDataArray = new List<WriteAndParseMessage> { new WriteAndParseMessage {
+                    BytesData = new byte[] { (byte)RelayAddress, 6, regAddressHigh, regAddressLow, regValueHigh, regValueLow, 0, 0 } } };
 
                 // for each message try parsing status
                 foreach (WriteAndParseMessage bytesData in bytesDataArray)

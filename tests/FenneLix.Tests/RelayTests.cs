@@ -125,6 +125,8 @@ namespace FenneLix.Tests
                 Assert.True(relay.WriteSettings(serial));
                 Assert.True(relay.WriteSwitchSettings(serial));
                 AssertWritten(device);
+                Assert.True(relay.WriteSingleSetting(serial, 104, 25));
+                Assert.Equal(25, device[3, 104]);
                 relay.CloseConnection(serial, serial, null);
             }
             finally
