@@ -359,20 +359,26 @@ namespace FenneLix.Common.Util
 
             switch (tc)
             {
+                case TypeCode.Char:
                 case TypeCode.String:
                     string theString = Convert.ToString(input);
                     if (string.IsNullOrEmpty(theString))
                         return SQL_NULL;
                     return string.Format(SQL_CHAR_VALUE_EXPRESSION, 
                         theString.Replace(SQL_QUOTE,SQL_QUOTE_X2));
+                case TypeCode.Boolean:
+                case TypeCode.SByte:
+                case TypeCode.Byte:
                 case TypeCode.Int16:
                     i16 = Convert.ToInt16(input);
                     if (isValidCustomFormat) return i16.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return i16.ToString(mCultureInfo.NumberFormat);
+                case TypeCode.UInt16:
                 case TypeCode.Int32:
                     i32 = Convert.ToInt32(input);
                     if (isValidCustomFormat) return i32.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return i32.ToString(mCultureInfo.NumberFormat);
+                case TypeCode.UInt32:
                 case TypeCode.Int64:
                     i64 = Convert.ToInt64(input);
                     if (isValidCustomFormat) return i64.ToString(customFormat, mCultureInfo.NumberFormat);
@@ -381,6 +387,8 @@ namespace FenneLix.Common.Util
                     db = Convert.ToDouble(input);
                     if (isValidCustomFormat) return db.ToString(customFormat, mCultureInfo.NumberFormat);
                     else return db.ToString(mCultureInfo.NumberFormat);
+                case TypeCode.Single:
+                case TypeCode.UInt64:
                 case TypeCode.Decimal:
                     dc = Convert.ToDecimal(input);
                     if (isValidCustomFormat) return dc.ToString(customFormat, mCultureInfo.NumberFormat);

@@ -131,6 +131,8 @@ namespace FenneLix.Tests
             Assert.Equal("DeviceID <> 'D1'", SQLHelper.buildCriteria("DeviceID", SqlOperation.NotEqual, (object)"D1"));
             Assert.Equal("Note = NULL", SQLHelper.buildCriteria("Note", SqlOperation.Equal, (object)""));
             Assert.Equal("Rate >= 0.25", SQLHelper.buildCriteria("Rate", SqlOperation.MoreThanEqual, (object)0.25m));
+            Assert.Equal("Enabled = 1 AND Step = 3 AND Rate = 0.1", SQLHelper.buildCriteria("Enabled", SqlOperation.Equal, (object)true) + " AND "
+                + SQLHelper.buildCriteria("Step", SqlOperation.Equal, (object)(byte)3) + " AND " + SQLHelper.buildCriteria("Rate", SqlOperation.Equal, (object)0.1f));
             var at = new DateTime(2025, 12, 31, 23, 5, 9, 120);
             Assert.Equal("TimeStamp < CONVERT(DATETIME, '2025-12-31 23:05:09.120', 121)", SQLHelper.buildCriteriaDateTime("TimeStamp", SqlOperation.LessThan, at, MyDBType.SQLServer));
             // A user culture with another calendar leaves the literal as it is.
